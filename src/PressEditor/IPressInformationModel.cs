@@ -1,0 +1,18 @@
+using XRite.Utility;
+using System.Windows.Forms;
+
+namespace PressEditor
+{
+    /// <summary>
+    /// Model for the create-press dialog page flow; only reads the visibility and result it sets on
+    /// the view.
+    /// </summary>
+    public interface IPressInformationModel
+    {
+        event GenericEventHandler AdvanceToNextPageEvent;
+        event GenericEventHandler UpdateDataEvent;
+        bool Visible { get; }
+        DialogResult DialogResult { get; }
+        void AdvanceToNextPage();
+    }
+}
