@@ -3,15 +3,15 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Resources;
-using AlraLio.UI;
-using AlraLio.UI.Scalable;
+using XRite.UI;
+using XRite.UI.Scalable;
 using PressLibrary;
 using PressLibrary.Data;
-using AlraLio.Help.UI;
-using AlraLio.Help;
-using AlraLio.UI.Scalable.Form;
+using XRite.Help.UI;
+using XRite.Help;
+using XRite.UI.Scalable.Form;
 using ATSIICore.Help;
-using AlraLio.UI.Scalable.Control;
+using XRite.UI.Scalable.Control;
 
 namespace PressEditor
 {
@@ -38,7 +38,7 @@ namespace PressEditor
 
 			this.TitleText = PressLibrary.ResourceBundlePressLibrary.GetResourceBundlePressLibrary().GetString("CreatePress.Title");
             // Help for this dialog opens the named help page.
-            AlraLio.Help.UI.HelpEvent helpEvent = ATSIICore.Help.HelpHelper.CreateHelpEvent(GetType(), this, "PE_Create.htm");
+            XRite.Help.UI.HelpEvent helpEvent = ATSIICore.Help.HelpHelper.CreateHelpEvent(GetType(), this, "PE_Create.htm");
             eOnHelpEvent += helpEvent.DisplayHelpDialog;
 		}
 
@@ -73,7 +73,7 @@ namespace PressEditor
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(FrmCreatePress));
 			this.m_pressInfoUserControl = new PressInformationUserControl();
-			this.m_btnNext = new AlraLio.UI.Scalable.Control.BtnMediumWidth();
+			this.m_btnNext = new XRite.UI.Scalable.Control.BtnMediumWidth();
 			this.SuspendLayout();
 			// 
 			// m_lblClose
@@ -162,10 +162,10 @@ namespace PressEditor
 			this.m_btnNext.TextXOffset = ((int)(resources.GetObject("m_btnNext.TextXOffset")));
 			this.m_btnNext.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
 			this.m_btnNext.Visible = ((bool)(resources.GetObject("m_btnNext.Visible")));
-			this.m_btnNext.AlraLioFontSize = AlraLio.UI.EFontSize.AlraLioStandard;
-			this.m_btnNext.AlraLioFontSizeString = resources.GetString("m_btnNext.AlraLioFontSizeString");
-			this.m_btnNext.AlraLioFontStyle = AlraLio.UI.EFontStyle.Normal;
-			this.m_btnNext.AlraLioFontType = AlraLio.UI.EFontType.Normal;
+			this.m_btnNext.XRiteFontSize = XRite.UI.EFontSize.XRiteStandard;
+			this.m_btnNext.XRiteFontSizeString = resources.GetString("m_btnNext.XRiteFontSizeString");
+			this.m_btnNext.XRiteFontStyle = XRite.UI.EFontStyle.Normal;
+			this.m_btnNext.XRiteFontType = XRite.UI.EFontType.Normal;
 			this.m_btnNext.Click += new System.EventHandler(this.NextButtonClicked);
 			// 
 			// FrmCreatePress
@@ -197,7 +197,7 @@ namespace PressEditor
 			this.StartPosition = ((System.Windows.Forms.FormStartPosition)(resources.GetObject("$this.StartPosition")));
 			this.Text = resources.GetString("$this.Text");
 			this.TitleText = resources.GetString("$this.TitleText");
-			this.eOnCancelEvent += new AlraLio.UI.Scalable.Form.DlgTemplate.OnCancelEvent(this.CancelButtonClicked);
+			this.eOnCancelEvent += new XRite.UI.Scalable.Form.DlgTemplate.OnCancelEvent(this.CancelButtonClicked);
 			this.Controls.SetChildIndex(this.m_btnCancel, 0);
 			this.Controls.SetChildIndex(this.m_lblCancel, 0);
 			this.Controls.SetChildIndex(this.m_btnClose, 0);

@@ -6,11 +6,11 @@ using System.Security.Permissions;
 using System.Xml.Serialization;
 using Util.Dbg;
 using Util.Units;
-using AlraLio.UI.Scalable.Control;
-using AlraLio.UI.Scalable;
-using AlraLio.UI;
-using AlraLio.Localization;
-using AlraLio.Utility;
+using XRite.UI.Scalable.Control;
+using XRite.UI.Scalable;
+using XRite.UI;
+using XRite.Localization;
+using XRite.Utility;
 using PressLibrary;
 using PressLibrary.KeyWidths;
 using Util.Enum;
@@ -424,26 +424,26 @@ namespace PressEditor
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PressEditorUserControl));
-			this.m_lblNumZones = new AlraLio.UI.Scalable.Control.ScalableLabel();
-			this.m_lblZoneWidth = new AlraLio.UI.Scalable.Control.ScalableLabel();
+			this.m_lblNumZones = new XRite.UI.Scalable.Control.ScalableLabel();
+			this.m_lblZoneWidth = new XRite.UI.Scalable.Control.ScalableLabel();
 			this.m_gearOperatorUserControl = new PressEditor.GearOperatorUserControl();
-			this.m_lblNumInkUnits = new AlraLio.UI.Scalable.Control.ScalableLabel();
-			this.m_lblZoneWidthUnit = new AlraLio.UI.Scalable.Control.ScalableLabel();
-			this.m_btnNumberOfZones = new AlraLio.UI.Scalable.Control.BtnNumericEditable();
-			this.m_btnZoneWidth = new AlraLio.UI.Scalable.Control.BtnNumericEditable();
-			this.m_lblReminder = new AlraLio.UI.Scalable.Control.ScalableLabel();
-			this.m_gbZoneOrderingFront = new AlraLio.UI.Scalable.Control.ScalableGroupBox();
-			this.m_gbZoneOrderingBack = new AlraLio.UI.Scalable.Control.ScalableGroupBox();
+			this.m_lblNumInkUnits = new XRite.UI.Scalable.Control.ScalableLabel();
+			this.m_lblZoneWidthUnit = new XRite.UI.Scalable.Control.ScalableLabel();
+			this.m_btnNumberOfZones = new XRite.UI.Scalable.Control.BtnNumericEditable();
+			this.m_btnZoneWidth = new XRite.UI.Scalable.Control.BtnNumericEditable();
+			this.m_lblReminder = new XRite.UI.Scalable.Control.ScalableLabel();
+			this.m_gbZoneOrderingFront = new XRite.UI.Scalable.Control.ScalableGroupBox();
+			this.m_gbZoneOrderingBack = new XRite.UI.Scalable.Control.ScalableGroupBox();
 			this.m_gearOperatorUserControlBottom = new PressEditor.GearOperatorUserControl();
-			this.m_lblPress = new AlraLio.UI.Scalable.Control.ScalableLabel();
-			this.m_lblPressName = new AlraLio.UI.Scalable.Control.ScalableLabel();
-			this.m_btnTotalNumberOfInks = new AlraLio.UI.Scalable.Control.BtnNumericEditable();
-			this.m_lblAlleyZoneWidth = new AlraLio.UI.Scalable.Control.ScalableLabel();
-			this.m_btnAlleyZoneWidth = new AlraLio.UI.Scalable.Control.BtnNumericEditable();
-			this.m_lblAlleyZoneWidthUnit = new AlraLio.UI.Scalable.Control.ScalableLabel();
-			this.m_lblTotalPressWidth = new AlraLio.UI.Scalable.Control.ScalableLabel();
-			this.m_lblTotalPressWidthUnit = new AlraLio.UI.Scalable.Control.ScalableLabel();
-			this.m_lblTotalPressWidthValue = new AlraLio.UI.Scalable.Control.ScalableLabel();
+			this.m_lblPress = new XRite.UI.Scalable.Control.ScalableLabel();
+			this.m_lblPressName = new XRite.UI.Scalable.Control.ScalableLabel();
+			this.m_btnTotalNumberOfInks = new XRite.UI.Scalable.Control.BtnNumericEditable();
+			this.m_lblAlleyZoneWidth = new XRite.UI.Scalable.Control.ScalableLabel();
+			this.m_btnAlleyZoneWidth = new XRite.UI.Scalable.Control.BtnNumericEditable();
+			this.m_lblAlleyZoneWidthUnit = new XRite.UI.Scalable.Control.ScalableLabel();
+			this.m_lblTotalPressWidth = new XRite.UI.Scalable.Control.ScalableLabel();
+			this.m_lblTotalPressWidthUnit = new XRite.UI.Scalable.Control.ScalableLabel();
+			this.m_lblTotalPressWidthValue = new XRite.UI.Scalable.Control.ScalableLabel();
 			this.m_gbZoneOrderingFront.SuspendLayout();
 			this.m_gbZoneOrderingBack.SuspendLayout();
 			this.SuspendLayout();
@@ -457,8 +457,8 @@ namespace PressEditor
 			this.m_lblNumZones.ForeColor = System.Drawing.Color.Black;
 			this.m_lblNumZones.Name = "m_lblNumZones";
 			this.m_lblNumZones.PaintBorder = false;
-			this.m_lblNumZones.AlraLioFontSize = AlraLio.UI.EFontSize._6;
-			this.m_lblNumZones.AlraLioFontType = AlraLio.UI.EFontType.Agfa;
+			this.m_lblNumZones.XRiteFontSize = XRite.UI.EFontSize._6;
+			this.m_lblNumZones.XRiteFontType = XRite.UI.EFontType.Agfa;
 			// 
 			// m_lblZoneWidth
 			// 
@@ -469,8 +469,8 @@ namespace PressEditor
             this.m_lblZoneWidth.ForeColor = System.Drawing.Color.Black;
 			this.m_lblZoneWidth.Name = "m_lblZoneWidth";
 			this.m_lblZoneWidth.PaintBorder = false;
-			this.m_lblZoneWidth.AlraLioFontSize = AlraLio.UI.EFontSize._6;
-			this.m_lblZoneWidth.AlraLioFontType = AlraLio.UI.EFontType.Agfa;
+			this.m_lblZoneWidth.XRiteFontSize = XRite.UI.EFontSize._6;
+			this.m_lblZoneWidth.XRiteFontType = XRite.UI.EFontType.Agfa;
 
 			// 
 			// m_gearOperatorUserControl
@@ -495,8 +495,8 @@ namespace PressEditor
             this.m_lblNumInkUnits.ForeColor = System.Drawing.Color.Black;
 			this.m_lblNumInkUnits.Name = "m_lblNumInkUnits";
 			this.m_lblNumInkUnits.PaintBorder = false;
-			this.m_lblNumInkUnits.AlraLioFontSize = AlraLio.UI.EFontSize._6;
-			this.m_lblNumInkUnits.AlraLioFontType = AlraLio.UI.EFontType.Agfa;
+			this.m_lblNumInkUnits.XRiteFontSize = XRite.UI.EFontSize._6;
+			this.m_lblNumInkUnits.XRiteFontType = XRite.UI.EFontType.Agfa;
 			// 
 			// m_lblZoneWidthUnit
 			// 
@@ -507,8 +507,8 @@ namespace PressEditor
             this.m_lblZoneWidthUnit.ForeColor = System.Drawing.Color.Black;
 			this.m_lblZoneWidthUnit.Name = "m_lblZoneWidthUnit";
 			this.m_lblZoneWidthUnit.PaintBorder = false;
-			this.m_lblZoneWidthUnit.AlraLioFontSize = AlraLio.UI.EFontSize._6;
-			this.m_lblZoneWidthUnit.AlraLioFontType = AlraLio.UI.EFontType.Agfa;
+			this.m_lblZoneWidthUnit.XRiteFontSize = XRite.UI.EFontSize._6;
+			this.m_lblZoneWidthUnit.XRiteFontType = XRite.UI.EFontType.Agfa;
 
 			// 
 			// m_btnNumberOfZones
@@ -528,9 +528,9 @@ namespace PressEditor
 			this.m_btnNumberOfZones.PaintBorder = false;
 			this.m_btnNumberOfZones.Selected = false;
 			this.m_btnNumberOfZones.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
-			this.m_btnNumberOfZones.AlraLioFontSize = AlraLio.UI.EFontSize._7;
-			this.m_btnNumberOfZones.AlraLioFontStyle = AlraLio.UI.EFontStyle.Bold;
-			this.m_btnNumberOfZones.AlraLioFontType = AlraLio.UI.EFontType.Agfa;
+			this.m_btnNumberOfZones.XRiteFontSize = XRite.UI.EFontSize._7;
+			this.m_btnNumberOfZones.XRiteFontStyle = XRite.UI.EFontStyle.Bold;
+			this.m_btnNumberOfZones.XRiteFontType = XRite.UI.EFontType.Agfa;
 			this.m_btnNumberOfZones.Click += new System.EventHandler(this.OnZoneNumberChanged);
 			// 
 			// m_btnZoneWidth
@@ -550,9 +550,9 @@ namespace PressEditor
 			this.m_btnZoneWidth.PaintBorder = false;
 			this.m_btnZoneWidth.Selected = false;
 			this.m_btnZoneWidth.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
-			this.m_btnZoneWidth.AlraLioFontSize = AlraLio.UI.EFontSize._7;
-			this.m_btnZoneWidth.AlraLioFontStyle = AlraLio.UI.EFontStyle.Bold;
-			this.m_btnZoneWidth.AlraLioFontType = AlraLio.UI.EFontType.Agfa;
+			this.m_btnZoneWidth.XRiteFontSize = XRite.UI.EFontSize._7;
+			this.m_btnZoneWidth.XRiteFontStyle = XRite.UI.EFontStyle.Bold;
+			this.m_btnZoneWidth.XRiteFontType = XRite.UI.EFontType.Agfa;
 			this.m_btnZoneWidth.TextChanged += new System.EventHandler(this.m_btnZoneWidth_TextChanged);
             // 
             // m_lblReminder
@@ -564,8 +564,8 @@ namespace PressEditor
             this.m_lblReminder.ForeColor = System.Drawing.Color.Black;
             this.m_lblReminder.Name = "m_lblReminder";
 			this.m_lblReminder.PaintBorder = false;
-			this.m_lblReminder.AlraLioFontSize = AlraLio.UI.EFontSize._6;
-			this.m_lblReminder.AlraLioFontType = AlraLio.UI.EFontType.Agfa;
+			this.m_lblReminder.XRiteFontSize = XRite.UI.EFontSize._6;
+			this.m_lblReminder.XRiteFontType = XRite.UI.EFontType.Agfa;
 			// 
 			// m_gbZoneOrderingFront
 			// 
@@ -574,8 +574,8 @@ namespace PressEditor
             this.m_gbZoneOrderingFront.ForeColor = System.Drawing.Color.Black;
             this.m_gbZoneOrderingFront.Name = "m_gbZoneOrderingFront";
 			this.m_gbZoneOrderingFront.TabStop = false;
-			this.m_gbZoneOrderingFront.AlraLioFontSize = AlraLio.UI.EFontSize._6;
-			this.m_gbZoneOrderingFront.AlraLioFontType = AlraLio.UI.EFontType.Agfa;
+			this.m_gbZoneOrderingFront.XRiteFontSize = XRite.UI.EFontSize._6;
+			this.m_gbZoneOrderingFront.XRiteFontType = XRite.UI.EFontType.Agfa;
 			// 
 			// m_gbZoneOrderingBack
 			// 
@@ -584,8 +584,8 @@ namespace PressEditor
             this.m_gbZoneOrderingBack.ForeColor = System.Drawing.Color.Black;
             this.m_gbZoneOrderingBack.Name = "m_gbZoneOrderingBack";
 			this.m_gbZoneOrderingBack.TabStop = false;
-			this.m_gbZoneOrderingBack.AlraLioFontSize = AlraLio.UI.EFontSize._6;
-			this.m_gbZoneOrderingBack.AlraLioFontType = AlraLio.UI.EFontType.Agfa;
+			this.m_gbZoneOrderingBack.XRiteFontSize = XRite.UI.EFontSize._6;
+			this.m_gbZoneOrderingBack.XRiteFontType = XRite.UI.EFontType.Agfa;
 			// 
 			// m_gearOperatorUserControlBottom
 			// 
@@ -609,8 +609,8 @@ namespace PressEditor
             this.m_lblPress.ForeColor = System.Drawing.Color.Black;
             this.m_lblPress.Name = "m_lblPress";
 			this.m_lblPress.PaintBorder = false;
-			this.m_lblPress.AlraLioFontSize = AlraLio.UI.EFontSize._6;
-			this.m_lblPress.AlraLioFontType = AlraLio.UI.EFontType.Agfa;
+			this.m_lblPress.XRiteFontSize = XRite.UI.EFontSize._6;
+			this.m_lblPress.XRiteFontType = XRite.UI.EFontType.Agfa;
 			// 
 			// m_lblPressName
 			// 
@@ -621,8 +621,8 @@ namespace PressEditor
             this.m_lblPressName.ForeColor = System.Drawing.Color.Black;
             this.m_lblPressName.Name = "m_lblPressName";
 			this.m_lblPressName.PaintBorder = false;
-			this.m_lblPressName.AlraLioFontSize = AlraLio.UI.EFontSize._6;
-			this.m_lblPressName.AlraLioFontType = AlraLio.UI.EFontType.Agfa;
+			this.m_lblPressName.XRiteFontSize = XRite.UI.EFontSize._6;
+			this.m_lblPressName.XRiteFontType = XRite.UI.EFontType.Agfa;
 
 			// 
 			// m_btnTotalNumberOfInks
@@ -642,10 +642,10 @@ namespace PressEditor
 			this.m_btnTotalNumberOfInks.PaintBorder = false;
 			this.m_btnTotalNumberOfInks.Selected = false;
 			this.m_btnTotalNumberOfInks.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
-			this.m_btnTotalNumberOfInks.AlraLioFontSize = AlraLio.UI.EFontSize._7;
-			this.m_btnTotalNumberOfInks.AlraLioFontStyle = AlraLio.UI.EFontStyle.Bold;
-			this.m_btnTotalNumberOfInks.AlraLioFontType = AlraLio.UI.EFontType.Agfa;
-			this.m_btnTotalNumberOfInks.eValueChanged += new AlraLio.UI.Scalable.Control.BtnNumericEditable.ValueChangedDelegate(this.OnNumberOfInksClicked);
+			this.m_btnTotalNumberOfInks.XRiteFontSize = XRite.UI.EFontSize._7;
+			this.m_btnTotalNumberOfInks.XRiteFontStyle = XRite.UI.EFontStyle.Bold;
+			this.m_btnTotalNumberOfInks.XRiteFontType = XRite.UI.EFontType.Agfa;
+			this.m_btnTotalNumberOfInks.eValueChanged += new XRite.UI.Scalable.Control.BtnNumericEditable.ValueChangedDelegate(this.OnNumberOfInksClicked);
 			// 
 			// m_lblAlleyZoneWidth
 			// 
@@ -656,8 +656,8 @@ namespace PressEditor
 			this.m_lblAlleyZoneWidth.ForeColor = System.Drawing.Color.Black;
 			this.m_lblAlleyZoneWidth.Name = "m_lblAlleyZoneWidth";
 			this.m_lblAlleyZoneWidth.PaintBorder = false;
-			this.m_lblAlleyZoneWidth.AlraLioFontSize = AlraLio.UI.EFontSize._6;
-			this.m_lblAlleyZoneWidth.AlraLioFontType = AlraLio.UI.EFontType.Agfa;
+			this.m_lblAlleyZoneWidth.XRiteFontSize = XRite.UI.EFontSize._6;
+			this.m_lblAlleyZoneWidth.XRiteFontType = XRite.UI.EFontType.Agfa;
 			// 
 			// m_btnAlleyZoneWidth
 			// 
@@ -676,9 +676,9 @@ namespace PressEditor
 			this.m_btnAlleyZoneWidth.PaintBorder = false;
 			this.m_btnAlleyZoneWidth.Selected = false;
 			this.m_btnAlleyZoneWidth.TransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));
-			this.m_btnAlleyZoneWidth.AlraLioFontSize = AlraLio.UI.EFontSize._7;
-			this.m_btnAlleyZoneWidth.AlraLioFontStyle = AlraLio.UI.EFontStyle.Bold;
-			this.m_btnAlleyZoneWidth.AlraLioFontType = AlraLio.UI.EFontType.Agfa;
+			this.m_btnAlleyZoneWidth.XRiteFontSize = XRite.UI.EFontSize._7;
+			this.m_btnAlleyZoneWidth.XRiteFontStyle = XRite.UI.EFontStyle.Bold;
+			this.m_btnAlleyZoneWidth.XRiteFontType = XRite.UI.EFontType.Agfa;
 			this.m_btnAlleyZoneWidth.TextChanged += new System.EventHandler(this.m_btnZoneWidth_TextChanged);
 			// 
 			// m_lblAlleyZoneWidthUnit
@@ -690,8 +690,8 @@ namespace PressEditor
 			this.m_lblAlleyZoneWidthUnit.ForeColor = System.Drawing.Color.Black;
 			this.m_lblAlleyZoneWidthUnit.Name = "m_lblAlleyZoneWidthUnit";
 			this.m_lblAlleyZoneWidthUnit.PaintBorder = false;
-			this.m_lblAlleyZoneWidthUnit.AlraLioFontSize = AlraLio.UI.EFontSize._6;
-			this.m_lblAlleyZoneWidthUnit.AlraLioFontType = AlraLio.UI.EFontType.Agfa;
+			this.m_lblAlleyZoneWidthUnit.XRiteFontSize = XRite.UI.EFontSize._6;
+			this.m_lblAlleyZoneWidthUnit.XRiteFontType = XRite.UI.EFontType.Agfa;
 			// 
 			// m_lblTotalPressWidth
 			// 
@@ -702,8 +702,8 @@ namespace PressEditor
 			this.m_lblTotalPressWidth.ForeColor = System.Drawing.Color.Black;
 			this.m_lblTotalPressWidth.Name = "m_lblTotalPressWidth";
 			this.m_lblTotalPressWidth.PaintBorder = false;
-			this.m_lblTotalPressWidth.AlraLioFontSize = AlraLio.UI.EFontSize._6;
-			this.m_lblTotalPressWidth.AlraLioFontType = AlraLio.UI.EFontType.Agfa;
+			this.m_lblTotalPressWidth.XRiteFontSize = XRite.UI.EFontSize._6;
+			this.m_lblTotalPressWidth.XRiteFontType = XRite.UI.EFontType.Agfa;
 			// 
 			// m_lblTotalPressWidthUnit
 			// 
@@ -714,8 +714,8 @@ namespace PressEditor
 			this.m_lblTotalPressWidthUnit.ForeColor = System.Drawing.Color.Black;
 			this.m_lblTotalPressWidthUnit.Name = "m_lblTotalPressWidthUnit";
 			this.m_lblTotalPressWidthUnit.PaintBorder = false;
-			this.m_lblTotalPressWidthUnit.AlraLioFontSize = AlraLio.UI.EFontSize._6;
-			this.m_lblTotalPressWidthUnit.AlraLioFontType = AlraLio.UI.EFontType.Agfa;
+			this.m_lblTotalPressWidthUnit.XRiteFontSize = XRite.UI.EFontSize._6;
+			this.m_lblTotalPressWidthUnit.XRiteFontType = XRite.UI.EFontType.Agfa;
 			// 
 			// m_lblTotalPressWidthValue
 			// 
@@ -727,8 +727,8 @@ namespace PressEditor
 			this.m_lblTotalPressWidthValue.ForeColor = System.Drawing.Color.Black;
 			this.m_lblTotalPressWidthValue.Name = "m_lblTotalPressWidthValue";
 			this.m_lblTotalPressWidthValue.PaintBorder = false;
-			this.m_lblTotalPressWidthValue.AlraLioFontSize = AlraLio.UI.EFontSize._6;
-			this.m_lblTotalPressWidthValue.AlraLioFontType = AlraLio.UI.EFontType.Agfa;
+			this.m_lblTotalPressWidthValue.XRiteFontSize = XRite.UI.EFontSize._6;
+			this.m_lblTotalPressWidthValue.XRiteFontType = XRite.UI.EFontType.Agfa;
 			// 
 			// PressEditorUserControl
 			// 

@@ -1,5 +1,4 @@
 using LibraryUI;
-using GenericGUI = XRite.UI.Scalable;
 using PressInterface;
 using XRite.Utility;
 using PressEditor.UI;

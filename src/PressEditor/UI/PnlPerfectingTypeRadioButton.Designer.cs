@@ -3,20 +3,20 @@ namespace PressEditor.UI
     /// <summary>
     /// Control used to display perfecting type radio button 
     /// </summary>
-    public class PnlPerfectingTypeRadioButton : AlraLio.UI.Scalable.Control.ScalableRadioButtonPanel
+    public class PnlPerfectingTypeRadioButton : XRite.UI.Scalable.Control.ScalableRadioButtonPanel
     {
 
         #region Declarations
 
 
-        private AlraLio.UI.Scalable.Control.ScalableLabel m_lblPerfecting;
-        private AlraLio.UI.Scalable.Control.BtnRadio m_btnReversePerf;
-        private AlraLio.UI.Scalable.Control.BtnRadio m_btnPerfecting;
-        private AlraLio.UI.Scalable.Control.ScalableLabel m_lblReversePerfecting;
-        private AlraLio.UI.Scalable.Control.BtnRadio m_btnSuperPerf;
-        private AlraLio.UI.Scalable.Control.BtnRadio m_btnNonPerfecting;
-        private AlraLio.UI.Scalable.Control.ScalableLabel m_lblNonPerfecting;
-        private AlraLio.UI.Scalable.Control.ScalableLabel m_lblSuperPerfector;
+        private XRite.UI.Scalable.Control.ScalableLabel m_lblPerfecting;
+        private XRite.UI.Scalable.Control.BtnRadio m_btnReversePerf;
+        private XRite.UI.Scalable.Control.BtnRadio m_btnPerfecting;
+        private XRite.UI.Scalable.Control.ScalableLabel m_lblReversePerfecting;
+        private XRite.UI.Scalable.Control.BtnRadio m_btnSuperPerf;
+        private XRite.UI.Scalable.Control.BtnRadio m_btnNonPerfecting;
+        private XRite.UI.Scalable.Control.ScalableLabel m_lblNonPerfecting;
+        private XRite.UI.Scalable.Control.ScalableLabel m_lblSuperPerfector;
         
 
         #endregion
@@ -66,19 +66,19 @@ namespace PressEditor.UI
         {
             get
             {
-                if (((AlraLio.UI.Scalable.Control.ScalableButton)m_btnNonPerfecting).Selected)
+                if (((XRite.UI.Scalable.Control.ScalableButton)m_btnNonPerfecting).Selected)
                 {
                     return PressInterface.EPressType.eNONPERFECTING;
                 }
-                else if (((AlraLio.UI.Scalable.Control.ScalableButton)m_btnPerfecting).Selected)
+                else if (((XRite.UI.Scalable.Control.ScalableButton)m_btnPerfecting).Selected)
                 {
                     return PressInterface.EPressType.ePERFECTING;
                 }
-                else if (((AlraLio.UI.Scalable.Control.ScalableButton)m_btnReversePerf).Selected)
+                else if (((XRite.UI.Scalable.Control.ScalableButton)m_btnReversePerf).Selected)
                 {
                     return PressInterface.EPressType.eREVERSE_PERFECTING;
                 }
-                else if (((AlraLio.UI.Scalable.Control.ScalableButton)m_btnSuperPerf).Selected)
+                else if (((XRite.UI.Scalable.Control.ScalableButton)m_btnSuperPerf).Selected)
                 {
                     return PressInterface.EPressType.eSUPERPERFECTING;
                 }
@@ -91,31 +91,31 @@ namespace PressEditor.UI
             {
                 if (value == PressInterface.EPressType.eNONPERFECTING)
                 {
-                    ((AlraLio.UI.Scalable.Control.ScalableButton)m_btnNonPerfecting).Selected = true;
-                    ((AlraLio.UI.Scalable.Control.ScalableButton)m_btnPerfecting).Selected = false;
-                    ((AlraLio.UI.Scalable.Control.ScalableButton)m_btnReversePerf).Selected = false;
-                    ((AlraLio.UI.Scalable.Control.ScalableButton)m_btnSuperPerf).Selected = false;
+                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnNonPerfecting).Selected = true;
+                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnPerfecting).Selected = false;
+                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnReversePerf).Selected = false;
+                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnSuperPerf).Selected = false;
                 }
                 else if (value == PressInterface.EPressType.ePERFECTING)
                 {
-                    ((AlraLio.UI.Scalable.Control.ScalableButton)m_btnNonPerfecting).Selected = false;
-                    ((AlraLio.UI.Scalable.Control.ScalableButton)m_btnPerfecting).Selected = true;
-                    ((AlraLio.UI.Scalable.Control.ScalableButton)m_btnReversePerf).Selected = false;
-                    ((AlraLio.UI.Scalable.Control.ScalableButton)m_btnSuperPerf).Selected = false;
+                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnNonPerfecting).Selected = false;
+                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnPerfecting).Selected = true;
+                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnReversePerf).Selected = false;
+                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnSuperPerf).Selected = false;
                 }
                 else if (value == PressInterface.EPressType.eREVERSE_PERFECTING)
                 {
-                    ((AlraLio.UI.Scalable.Control.ScalableButton)m_btnNonPerfecting).Selected = false;
-                    ((AlraLio.UI.Scalable.Control.ScalableButton)m_btnPerfecting).Selected = false;
-                    ((AlraLio.UI.Scalable.Control.ScalableButton)m_btnReversePerf).Selected = true;
-                    ((AlraLio.UI.Scalable.Control.ScalableButton)m_btnSuperPerf).Selected = false;
+                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnNonPerfecting).Selected = false;
+                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnPerfecting).Selected = false;
+                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnReversePerf).Selected = true;
+                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnSuperPerf).Selected = false;
                 }
                 else if (value == PressInterface.EPressType.eSUPERPERFECTING)
                 {
-                    ((AlraLio.UI.Scalable.Control.ScalableButton)m_btnNonPerfecting).Selected = false;
-                    ((AlraLio.UI.Scalable.Control.ScalableButton)m_btnPerfecting).Selected = false;
-                    ((AlraLio.UI.Scalable.Control.ScalableButton)m_btnReversePerf).Selected = false;
-                    ((AlraLio.UI.Scalable.Control.ScalableButton)m_btnSuperPerf).Selected = true;
+                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnNonPerfecting).Selected = false;
+                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnPerfecting).Selected = false;
+                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnReversePerf).Selected = false;
+                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnSuperPerf).Selected = true;
                 }
                 else
                 {
@@ -246,14 +246,14 @@ namespace PressEditor.UI
         private void InitializeComponent()
         {
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(PnlPerfectingTypeRadioButton));
-            this.m_lblPerfecting = new AlraLio.UI.Scalable.Control.ScalableLabel();
-            this.m_btnReversePerf = new AlraLio.UI.Scalable.Control.BtnRadio();
-            this.m_btnPerfecting = new AlraLio.UI.Scalable.Control.BtnRadio();
-            this.m_lblReversePerfecting = new AlraLio.UI.Scalable.Control.ScalableLabel();
-            this.m_btnSuperPerf = new AlraLio.UI.Scalable.Control.BtnRadio();
-            this.m_lblSuperPerfector = new AlraLio.UI.Scalable.Control.ScalableLabel();
-            this.m_btnNonPerfecting = new AlraLio.UI.Scalable.Control.BtnRadio();
-            this.m_lblNonPerfecting = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this.m_lblPerfecting = new XRite.UI.Scalable.Control.ScalableLabel();
+            this.m_btnReversePerf = new XRite.UI.Scalable.Control.BtnRadio();
+            this.m_btnPerfecting = new XRite.UI.Scalable.Control.BtnRadio();
+            this.m_lblReversePerfecting = new XRite.UI.Scalable.Control.ScalableLabel();
+            this.m_btnSuperPerf = new XRite.UI.Scalable.Control.BtnRadio();
+            this.m_lblSuperPerfector = new XRite.UI.Scalable.Control.ScalableLabel();
+            this.m_btnNonPerfecting = new XRite.UI.Scalable.Control.BtnRadio();
+            this.m_lblNonPerfecting = new XRite.UI.Scalable.Control.ScalableLabel();
             this.SuspendLayout();
             // 
             // m_lblPerfecting
@@ -282,8 +282,8 @@ namespace PressEditor.UI
             this.m_lblPerfecting.Text = resources.GetString("m_lblPerfecting.Text");
             this.m_lblPerfecting.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_lblPerfecting.TextAlign")));
             this.m_lblPerfecting.Visible = ((bool)(resources.GetObject("m_lblPerfecting.Visible")));
-            this.m_lblPerfecting.AlraLioFontSize = AlraLio.UI.EFontSize.small;
-            this.m_lblPerfecting.AlraLioFontType = AlraLio.UI.EFontType.bold;
+            this.m_lblPerfecting.XRiteFontSize = XRite.UI.EFontSize.small;
+            this.m_lblPerfecting.XRiteFontType = XRite.UI.EFontType.bold;
             // 
             // m_btnReversePerf
             // 
@@ -312,9 +312,9 @@ namespace PressEditor.UI
             this.m_btnReversePerf.TextXOffset = ((int)(resources.GetObject("m_btnReversePerf.TextXOffset")));
             this.m_btnReversePerf.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.m_btnReversePerf.Visible = ((bool)(resources.GetObject("m_btnReversePerf.Visible")));
-            this.m_btnReversePerf.AlraLioFontSize = AlraLio.UI.EFontSize.normal;
-            this.m_btnReversePerf.AlraLioFontStyle = AlraLio.UI.EFontStyle.nonitalic;
-            this.m_btnReversePerf.AlraLioFontType = AlraLio.UI.EFontType.bold;
+            this.m_btnReversePerf.XRiteFontSize = XRite.UI.EFontSize.normal;
+            this.m_btnReversePerf.XRiteFontStyle = XRite.UI.EFontStyle.nonitalic;
+            this.m_btnReversePerf.XRiteFontType = XRite.UI.EFontType.bold;
             this.m_btnReversePerf.Click += new System.EventHandler(OnControlClicked);
             // 
             // m_btnPerfecting
@@ -344,9 +344,9 @@ namespace PressEditor.UI
             this.m_btnPerfecting.TextXOffset = ((int)(resources.GetObject("m_btnPerfecting.TextXOffset")));
             this.m_btnPerfecting.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.m_btnPerfecting.Visible = ((bool)(resources.GetObject("m_btnPerfecting.Visible")));
-            this.m_btnPerfecting.AlraLioFontSize = AlraLio.UI.EFontSize.normal;
-            this.m_btnPerfecting.AlraLioFontStyle = AlraLio.UI.EFontStyle.nonitalic;
-            this.m_btnPerfecting.AlraLioFontType = AlraLio.UI.EFontType.bold;
+            this.m_btnPerfecting.XRiteFontSize = XRite.UI.EFontSize.normal;
+            this.m_btnPerfecting.XRiteFontStyle = XRite.UI.EFontStyle.nonitalic;
+            this.m_btnPerfecting.XRiteFontType = XRite.UI.EFontType.bold;
             this.m_btnPerfecting.Click += new System.EventHandler(OnControlClicked);
             // 
             // m_lblReversePerfecting
@@ -375,8 +375,8 @@ namespace PressEditor.UI
             this.m_lblReversePerfecting.Text = resources.GetString("m_lblReversePerfecting.Text");
             this.m_lblReversePerfecting.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_lblReversePerfecting.TextAlign")));
             this.m_lblReversePerfecting.Visible = ((bool)(resources.GetObject("m_lblReversePerfecting.Visible")));
-            this.m_lblReversePerfecting.AlraLioFontSize = AlraLio.UI.EFontSize.small;
-            this.m_lblReversePerfecting.AlraLioFontType = AlraLio.UI.EFontType.bold;
+            this.m_lblReversePerfecting.XRiteFontSize = XRite.UI.EFontSize.small;
+            this.m_lblReversePerfecting.XRiteFontType = XRite.UI.EFontType.bold;
             // 
             // m_btnSuperPerf
             // 
@@ -405,9 +405,9 @@ namespace PressEditor.UI
             this.m_btnSuperPerf.TextXOffset = ((int)(resources.GetObject("m_btnSuperPerf.TextXOffset")));
             this.m_btnSuperPerf.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.m_btnSuperPerf.Visible = ((bool)(resources.GetObject("m_btnSuperPerf.Visible")));
-            this.m_btnSuperPerf.AlraLioFontSize = AlraLio.UI.EFontSize.normal;
-            this.m_btnSuperPerf.AlraLioFontStyle = AlraLio.UI.EFontStyle.nonitalic;
-            this.m_btnSuperPerf.AlraLioFontType = AlraLio.UI.EFontType.bold;
+            this.m_btnSuperPerf.XRiteFontSize = XRite.UI.EFontSize.normal;
+            this.m_btnSuperPerf.XRiteFontStyle = XRite.UI.EFontStyle.nonitalic;
+            this.m_btnSuperPerf.XRiteFontType = XRite.UI.EFontType.bold;
             this.m_btnSuperPerf.Click += new System.EventHandler(OnControlClicked);
             // 
             // m_lblSuperPerfector
@@ -436,8 +436,8 @@ namespace PressEditor.UI
             this.m_lblSuperPerfector.Text = resources.GetString("m_lblSuperPerfector.Text");
             this.m_lblSuperPerfector.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_lblSuperPerfector.TextAlign")));
             this.m_lblSuperPerfector.Visible = ((bool)(resources.GetObject("m_lblSuperPerfector.Visible")));
-            this.m_lblSuperPerfector.AlraLioFontSize = AlraLio.UI.EFontSize.small;
-            this.m_lblSuperPerfector.AlraLioFontType = AlraLio.UI.EFontType.bold;
+            this.m_lblSuperPerfector.XRiteFontSize = XRite.UI.EFontSize.small;
+            this.m_lblSuperPerfector.XRiteFontType = XRite.UI.EFontType.bold;
             // 
             // m_btnNonPerfecting
             // 
@@ -466,9 +466,9 @@ namespace PressEditor.UI
             this.m_btnNonPerfecting.TextXOffset = ((int)(resources.GetObject("m_btnNonPerfecting.TextXOffset")));
             this.m_btnNonPerfecting.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.m_btnNonPerfecting.Visible = ((bool)(resources.GetObject("m_btnNonPerfecting.Visible")));
-            this.m_btnNonPerfecting.AlraLioFontSize = AlraLio.UI.EFontSize.normal;
-            this.m_btnNonPerfecting.AlraLioFontStyle = AlraLio.UI.EFontStyle.nonitalic;
-            this.m_btnNonPerfecting.AlraLioFontType = AlraLio.UI.EFontType.bold;
+            this.m_btnNonPerfecting.XRiteFontSize = XRite.UI.EFontSize.normal;
+            this.m_btnNonPerfecting.XRiteFontStyle = XRite.UI.EFontStyle.nonitalic;
+            this.m_btnNonPerfecting.XRiteFontType = XRite.UI.EFontType.bold;
             this.m_btnNonPerfecting.Click += new System.EventHandler(OnControlClicked);
             // 
             // m_lblNonPerfecting
@@ -497,8 +497,8 @@ namespace PressEditor.UI
             this.m_lblNonPerfecting.Text = resources.GetString("m_lblNonPerfecting.Text");
             this.m_lblNonPerfecting.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_lblNonPerfecting.TextAlign")));
             this.m_lblNonPerfecting.Visible = ((bool)(resources.GetObject("m_lblNonPerfecting.Visible")));
-            this.m_lblNonPerfecting.AlraLioFontSize = AlraLio.UI.EFontSize.small;
-            this.m_lblNonPerfecting.AlraLioFontType = AlraLio.UI.EFontType.bold;
+            this.m_lblNonPerfecting.XRiteFontSize = XRite.UI.EFontSize.small;
+            this.m_lblNonPerfecting.XRiteFontType = XRite.UI.EFontType.bold;
             // 
             // $this
             // 

@@ -1,4 +1,4 @@
-using AlraLio.Utility;
+using XRite.Utility;
 
 namespace PressLibrary.KeyWidths
 {

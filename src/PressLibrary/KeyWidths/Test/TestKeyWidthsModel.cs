@@ -1,4 +1,4 @@
-using AlraLio.Utility;
+using XRite.Utility;
 using NUnit.Framework;
 using Rhino.Mocks;
 
