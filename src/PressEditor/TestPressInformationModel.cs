@@ -11,6 +11,16 @@ namespace PressEditor
         EventCatcher nextPageCatcher;
         EventCatcher updateCatcher;
 
+        [SetUp]
+        public void SetUp()
+        {
+            target = new PressInformationModel();
+            nextPageCatcher = new EventCatcher();
+            target.AdvanceToNextPageEvent += nextPageCatcher.Catch;
+            updateCatcher = new EventCatcher();
+            target.UpdateDataEvent += updateCatcher.Catch;
+        }
+
         [TearDown]
         public void TearDown()
         {

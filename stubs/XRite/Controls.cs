@@ -1,0 +1,193 @@
+// Stand-in for the maker's XRite.UI.Scalable.Control library (not served by any registry): plain
+// WinForms controls with the members that this program's designers and code use.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace XRite.UI.Scalable.Control
+{
+    public class ScalablePanel : UserControl
+    {
+        public bool Selected { get; set; }
+        public Image BackGroundImageSelected { get; set; }
+        public Image BackGroundImageUnSelected { get; set; }
+    }
+
+    public class ScalableLabel : Label
+    {
+        public Color BorderColor { get; set; }
+        public bool PaintBorder { get; set; }
+        public EFontSize XRiteFontSize { get; set; }
+        public EFontType XRiteFontType { get; set; }
+        public EFontStyle XRiteFontStyle { get; set; }
+    }
+
+    public class ScalableTextBox : TextBox
+    {
+        public Color BorderColor { get; set; }
+        public bool PaintBorder { get; set; }
+        public EFontSize XRiteFontSize { get; set; }
+        public EFontType XRiteFontType { get; set; }
+        public EFontStyle XRiteFontStyle { get; set; }
+    }
+
+    public class ScalableGroupBox : GroupBox
+    {
+        public Color BorderColor { get; set; }
+        public bool PaintBorder { get; set; }
+        public EFontSize XRiteFontSize { get; set; }
+        public EFontType XRiteFontType { get; set; }
+        public EFontStyle XRiteFontStyle { get; set; }
+    }
+
+    /// <summary>
+    /// A button that shows its Text and, by its colours, whether it is selected.
+    /// </summary>
+    public class ScalableButton : Button
+    {
+        private bool m_selected;
+
+        public ScalableButton()
+        {
+            FlatStyle = FlatStyle.Flat;
+        }
+
+        public bool Selected
+        {
+            get { return m_selected; }
+            set
+            {
+                m_selected = value;
+                FlatAppearance.BorderSize = value ? 3 : 1;
+                FlatAppearance.BorderColor = value ? Color.RoyalBlue : Color.Gray;
+                Invalidate();
+            }
+        }
+
+        public bool InActive { get; set; }
+        public Image Icon { get; set; }
+        public Point IconLocation { get; set; }
+        public Size IconSize { get; set; }
+        public bool TextCentered { get; set; }
+        public int TextXOffset { get; set; }
+        public Color TransparentColor { get; set; }
+        public EFontSize XRiteFontSize { get; set; }
+        public string XRiteFontSizeString { get; set; }
+        public EFontType XRiteFontType { get; set; }
+        public EFontStyle XRiteFontStyle { get; set; }
+    }
+
+    public class BtnRadio : ScalableButton { }
+
+    public class BtnTumbler : ScalableButton { }
+
+    public class BtnMediumWidth : ScalableButton { }
+
+    public class BtnKeyDoubleWidthGray : ScalableButton { }
+
+    /// <summary>
+    /// A button that shows a number kept within [min, max]; when Editable, a click asks for a new
+    /// value before the Click handlers run.
+    /// </summary>
+    public class BtnNumericEditable : ScalableButton
+    {
+        public delegate void ValueChangedDelegate(float value);
+        public event ValueChangedDelegate eValueChanged;
+
+        private float m_value;
+        private float m_min;
+        private float m_max = float.MaxValue;
+
+        public bool DisplayValueAsInteger { get; set; }
+        public bool Editable { get; set; }
+        public bool NegativeMode { get; set; }
+        public Color BorderColor { get; set; }
+        public bool PaintBorder { get; set; }
+
+        public float GetValue() { return m_value; }
+        public float GetMinValue() { return m_min; }
+        public float GetMaxValue() { return m_max; }
+
+        public void SetValue(float value)
+        {
+            Text = Math.Max(m_min, Math.Min(m_max, value)).ToString(DisplayValueAsInteger ? "0" : "0.##");
+        }
+
+        public void SetMinValue(float value)
+        {
+            m_min = value;
+        }
+
+        public void SetMaxValue(float value)
+        {
+            m_max = value;
+        }
+
+        /// <summary>
+        /// Text and value are one: a new text that reads as a number sets the value.
+        /// </summary>
+        protected override void OnTextChanged(EventArgs e)
+        {
+            float value;
+            if (float.TryParse(Text, out value) && value != m_value)
+            {
+                m_value = value;
+                base.OnTextChanged(e);
+                if (eValueChanged != null)
+                {
+                    eValueChanged(m_value);
+                }
+                return;
+            }
+            base.OnTextChanged(e);
+        }
+
+        protected override void OnClick(EventArgs e)
+        {
+            if (Editable && !InActive)
+            {
+                using (System.Windows.Forms.Form entry = new System.Windows.Forms.Form())
+                {
+                    NumericUpDown upDown = new NumericUpDown { DecimalPlaces = DisplayValueAsInteger ? 0 : 2, Minimum = (decimal)m_min, Maximum = (decimal)Math.Min(m_max, 1000000f), Value = (decimal)m_value, Dock = DockStyle.Top };
+                    Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
+                    entry.Controls.Add(upDown);
+                    entry.Controls.Add(ok);
+                    entry.AcceptButton = ok;
+                    entry.ClientSize = new Size(200, upDown.Height + ok.Height);
+                    entry.FormBorderStyle = FormBorderStyle.FixedDialog;
+                    entry.StartPosition = FormStartPosition.CenterParent;
+                    if (entry.ShowDialog(FindForm()) == DialogResult.OK)
+                    {
+                        SetValue((float)upDown.Value);
+                    }
+                }
+            }
+            base.OnClick(e);
+        }
+    }
+
+    /// <summary>
+    /// A panel of radio buttons: a click selects the clicked BtnRadio and clears the others.
+    /// </summary>
+    public class ScalableRadioButtonPanel : ScalablePanel
+    {
+        protected int m_iSelectedIndex;
+
+        protected void OnControlClicked(object sender, EventArgs e)
+        {
+            m_iSelectedIndex = Controls.IndexOf((System.Windows.Forms.Control)sender);
+            foreach (System.Windows.Forms.Control control in Controls)
+            {
+                if (control is BtnRadio)
+                {
+                    ((BtnRadio)control).Selected = control == sender;
+                }
+            }
+            OnControlClickedImpl();
+        }
+
+        protected virtual void OnControlClickedImpl()
+        {
+        }
+    }
+}
