@@ -83,7 +83,17 @@ namespace XRite.UI.Scalable.Control
 
     public class BtnMediumWidth : ScalableButton { }
 
-    public class BtnKeyDoubleWidthGray : ScalableButton { }
+    /// <summary>
+    /// A double-width gray key: it keeps its gray face when asked for a transparent one.
+    /// </summary>
+    public class BtnKeyDoubleWidthGray : ScalableButton
+    {
+        public new Color BackColor
+        {
+            get { return base.BackColor; }
+            set { base.BackColor = value == Color.Transparent ? Color.DimGray : value; }
+        }
+    }
 
     /// <summary>
     /// A button that shows a number kept within [min, max]; when Editable, a click asks for a new

@@ -27,8 +27,6 @@ namespace XRite.UI.Scalable.Form
         public DlgTemplate()
         {
             FormBorderStyle = FormBorderStyle.FixedDialog;
-            m_btnHelp.Location = new Point(ClientSize.Width - 85, 10);
-            m_btnHelp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             Controls.AddRange(new System.Windows.Forms.Control[] { m_btnClose, m_lblClose, m_btnCancel, m_lblCancel, m_btnHelp });
             m_btnClose.Click += delegate { DialogResult = DialogResult.OK; Close(); };
             m_btnCancel.Click += delegate
@@ -46,6 +44,26 @@ namespace XRite.UI.Scalable.Form
                     eOnHelpEvent();
                 }
             };
+        }
+
+        /// <summary>
+        /// Help goes to the top right; Cancel and Close, where the dialog has not placed them, to
+        /// the bottom left and right.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            m_btnHelp.Location = new Point(ClientSize.Width - 85, 10);
+            if (m_btnCancel.Location.IsEmpty)
+            {
+                m_btnCancel.Location = new Point(10, ClientSize.Height - 40);
+                m_lblCancel.Location = new Point(90, ClientSize.Height - 32);
+            }
+            if (m_btnClose.Location.IsEmpty)
+            {
+                m_btnClose.Location = new Point(ClientSize.Width - 85, ClientSize.Height - 40);
+                m_lblClose.Location = new Point(ClientSize.Width - 130, ClientSize.Height - 32);
+            }
+            base.OnLoad(e);
         }
 
         public string TitleText
