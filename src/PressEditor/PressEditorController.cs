@@ -98,7 +98,9 @@ namespace PressEditor
                 inkWells.Add(info);
             }
 
-            // With no turn unit chosen the tumblers are shown from the first well, then cleared.
+            // ReInit selects the turn unit's tumbler but clears none; with no turn unit chosen the
+            // tumblers are shown from the first well, then cleared.
+            m_form.PressInkWells.ResetTumbler();
             m_form.PressInkWells.ReInit(inkWells, IsPerfecting ? System.Math.Max(m_iTurnUnit, 1) : 0, m_inkWellsCalculator.MaximumInkWellsPerSide);
             if (m_iTurnUnit == 0)
             {

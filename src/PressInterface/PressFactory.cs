@@ -21,21 +21,17 @@ namespace PressInterface
         }
 
         /// <summary>
-        /// Reads a press from the [Press] section of a .ini press file; a missing key takes the
-        /// default press's value.
+        /// Reads a press from the [Press] section of a .ini press file, with what the create
+        /// sequence takes from it; a missing key takes the default press's value.
         /// </summary>
         public static Press Create(INIFile iniFile)
         {
             Func<string, string, string> read = (key, defaultValue) => iniFile.ReadString(INI_SECTION, key, defaultValue);
-            EPressType pressType = (EPressType)Enum.Parse(typeof(EPressType), read("Type", EPressType.eNONPERFECTING.ToString()), true);
             int inkUnits = iniFile.ReadInt(INI_SECTION, "InkUnits", 8);
-            string zoneWidth = read("ZoneWidth", "35");
-            Press press = Create(read("Name", ""), read("Comments", ""), pressType, inkUnits,
-                double.Parse(zoneWidth, CultureInfo.InvariantCulture), double.Parse(read("AlleyZoneWidth", zoneWidth), CultureInfo.InvariantCulture),
-                iniFile.ReadInt(INI_SECTION, "ZoneCount", 30), bool.Parse(read("TopZoneAscending", "true")), bool.Parse(read("BottomZoneAscending", "true")),
-                iniFile.ReadInt(INI_SECTION, "AlleyBlockades", (inkUnits + 1) / 2));
-            press.TurnUnit = iniFile.ReadInt(INI_SECTION, "TurnUnit", 0);
-            return press;
+            double zoneWidth = double.Parse(read("ZoneWidth", "35"), CultureInfo.InvariantCulture);
+            return Create(read("Name", ""), read("Comments", ""), (EPressType)Enum.Parse(typeof(EPressType), read("Type", EPressType.eNONPERFECTING.ToString()), true),
+                inkUnits, zoneWidth, zoneWidth, iniFile.ReadInt(INI_SECTION, "ZoneCount", 30), bool.Parse(read("TopZoneAscending", "true")),
+                bool.Parse(read("BottomZoneAscending", "true")), (inkUnits + 1) / 2);
         }
     }
 }

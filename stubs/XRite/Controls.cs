@@ -107,6 +107,7 @@ namespace XRite.UI.Scalable.Control
         private float m_value;
         private float m_min;
         private float m_max = float.MaxValue;
+        private bool m_bSettingValue;
 
         public bool DisplayValueAsInteger { get; set; }
         public bool Editable { get; set; }
@@ -120,7 +121,16 @@ namespace XRite.UI.Scalable.Control
 
         public void SetValue(float value)
         {
-            Text = Math.Max(m_min, Math.Min(m_max, value)).ToString(DisplayValueAsInteger ? "0" : "0.##");
+            value = Math.Max(m_min, Math.Min(m_max, value));
+            bool changed = value != m_value;
+            m_value = value;
+            m_bSettingValue = true;
+            Text = value.ToString(DisplayValueAsInteger ? "0" : "0.##");
+            m_bSettingValue = false;
+            if (changed && eValueChanged != null)
+            {
+                eValueChanged(m_value);
+            }
         }
 
         public void SetMinValue(float value)
@@ -134,20 +144,19 @@ namespace XRite.UI.Scalable.Control
         }
 
         /// <summary>
-        /// Text and value are one: a new text that reads as a number sets the value.
+        /// Text and value are one: a new text that reads as another number sets the value; the
+        /// value set through SetValue is kept exact behind its rounded text.
         /// </summary>
         protected override void OnTextChanged(EventArgs e)
         {
             float value;
-            if (float.TryParse(Text, out value) && value != m_value)
+            if (!m_bSettingValue && float.TryParse(Text, out value) && value != m_value)
             {
                 m_value = value;
-                base.OnTextChanged(e);
                 if (eValueChanged != null)
                 {
                     eValueChanged(m_value);
                 }
-                return;
             }
             base.OnTextChanged(e);
         }

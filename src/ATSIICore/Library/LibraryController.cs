@@ -72,6 +72,7 @@ namespace ATSIICore.Library
                 FrmChangeName changeName = new FrmChangeName();
                 changeName.NameUserControl.ItemName = currentName;
                 changeName.TitleText = string.Format(ResourceBundlePressLibrary.GetResourceBundlePressLibrary().GetString("Rename: {0}"), m_model.GetLibraryType());
+                changeName.Load += delegate { changeName.FireEditBoxClick(); };
                 if (GetGoodItemNameInformation(changeName.NameUserControl))
                 {
                     try
