@@ -19,7 +19,7 @@ namespace XRite.Help.UI
             m_page = page;
         }
 
-        public void DisplayHelpDialog()
+        public virtual void DisplayHelpDialog()
         {
             MessageBox.Show(m_owner, "Help: " + m_page, "Help");
         }

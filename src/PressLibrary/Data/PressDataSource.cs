@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.IO;
-using System.Xml;
 using PressInterface;
 
 namespace PressLibrary.Data
@@ -22,29 +21,14 @@ namespace PressLibrary.Data
         }
 
         /// <summary>
-        /// The names of the library's presses, sorted. A .pss file that is not a press file, or
-        /// whose press is not named after the file, is left out.
+        /// The names of the library's presses, sorted: the names of its .pss files.
         /// </summary>
         public ArrayList ListPressNames()
         {
             ArrayList names = new ArrayList();
             foreach (string file in Directory.GetFiles(m_folder, "*" + EXTENSION))
             {
-                // On Windows "*.pss" also matches longer extensions such as ".pssx".
-                if (!string.Equals(Path.GetExtension(file), EXTENSION, StringComparison.OrdinalIgnoreCase))
-                    continue;
-                ArrayList namesInFile;
-                try
-                {
-                    namesInFile = new XMLPressDataSource(file).ListPressNames();
-                }
-                catch (XmlException) { continue; }
-                catch (InvalidDataException) { continue; }
-                foreach (string name in namesInFile)
-                {
-                    if (string.Equals(name + EXTENSION, Path.GetFileName(file), StringComparison.OrdinalIgnoreCase))
-                        names.Add(name);
-                }
+                names.Add(Path.GetFileNameWithoutExtension(file));
             }
             names.Sort(StringComparer.CurrentCultureIgnoreCase);
             return names;
@@ -66,21 +50,9 @@ namespace PressLibrary.Data
         public void RenamePress(string currentName, string newName)
         {
             Press press = LoadPress(currentName);
-            string oldPath = PathOf(currentName);
-            string newPath = PathOf(newName);
+            RemovePress(currentName);
             press.SetPressName(newName);
-            if (string.Equals(oldPath, newPath, StringComparison.OrdinalIgnoreCase))
-            {
-                // A change of case only: on Windows both paths are the same file, so it must go
-                // before the new one is written.
-                File.Delete(oldPath);
-                StorePress(press);
-            }
-            else
-            {
-                StorePress(press);
-                File.Delete(oldPath);
-            }
+            StorePress(press);
         }
 
         public void RemovePress(string name)
@@ -90,18 +62,11 @@ namespace PressLibrary.Data
 
         public bool CanRemovePress(string name)
         {
-            return IsValidName(name) && File.Exists(PathOf(name));
-        }
-
-        private static bool IsValidName(string name)
-        {
-            return !string.IsNullOrEmpty(name) && name.IndexOfAny(Path.GetInvalidFileNameChars()) < 0;
+            return File.Exists(PathOf(name));
         }
 
         private string PathOf(string name)
         {
-            if (!IsValidName(name))
-                throw new ArgumentException("'" + name + "' cannot be a press file name", "name");
             return Path.Combine(m_folder, name + EXTENSION);
         }
     }

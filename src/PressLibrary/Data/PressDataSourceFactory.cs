@@ -1,5 +1,3 @@
-using System;
-
 namespace PressLibrary.Data
 {
     /// <summary>
@@ -12,8 +10,6 @@ namespace PressLibrary.Data
 
         public PressDataSourceFactory(string libraryFolder)
         {
-            if (libraryFolder == null)
-                throw new ArgumentNullException("libraryFolder");
             m_libraryFolder = libraryFolder;
         }
 

@@ -26,8 +26,6 @@ namespace PressLibrary.Data
 
         public XMLPressDataSource(string fileName)
         {
-            if (fileName == null)
-                throw new ArgumentNullException("fileName");
             m_fileName = fileName;
         }
 
@@ -100,19 +98,15 @@ namespace PressLibrary.Data
         private XmlNodeList ReadPressElements()
         {
             XmlDocument doc = new XmlDocument();
-            doc.XmlResolver = null;
             doc.Load(m_fileName);
             if (doc.DocumentElement.Name != ROOT)
                 throw new InvalidDataException(m_fileName + " is not a press file");
             return doc.DocumentElement.SelectNodes(PRESS);
         }
 
-        private string Read(XmlElement e, string attribute)
+        private static string Read(XmlElement e, string attribute)
         {
-            XmlAttribute a = e.GetAttributeNode(attribute);
-            if (a == null)
-                throw new InvalidDataException(m_fileName + ": a press has no " + attribute);
-            return a.Value;
+            return e.GetAttribute(attribute);
         }
 
         private int ReadInt(XmlElement e, string attribute)
