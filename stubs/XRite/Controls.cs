@@ -167,7 +167,7 @@ namespace XRite.UI.Scalable.Control
             {
                 using (System.Windows.Forms.Form entry = new System.Windows.Forms.Form())
                 {
-                    NumericUpDown upDown = new NumericUpDown { DecimalPlaces = DisplayValueAsInteger ? 0 : 2, Minimum = (decimal)m_min, Maximum = (decimal)Math.Min(m_max, 1000000f), Value = (decimal)m_value, Dock = DockStyle.Top };
+                    NumericUpDown upDown = new NumericUpDown { DecimalPlaces = DisplayValueAsInteger ? 0 : 2, Minimum = (decimal)m_min, Maximum = (decimal)Math.Min(m_max, 1000000f), Value = (decimal)Math.Max(m_min, Math.Min(Math.Min(m_max, 1000000f), m_value)), Dock = DockStyle.Top };
                     Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
                     entry.Controls.Add(upDown);
                     entry.Controls.Add(ok);

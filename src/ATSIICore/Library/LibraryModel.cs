@@ -41,7 +41,7 @@ namespace ATSIICore.Library.Model
         /// </summary>
         public virtual bool IsInvalidItemName(string name)
         {
-            return string.IsNullOrEmpty(name) || name.Trim().Length == 0 || GetItemNames().Contains(name);
+            return string.IsNullOrWhiteSpace(name) || GetItemNames().Contains(name);
         }
     }
 }
