@@ -53,15 +53,12 @@ namespace ATSIICore
     }
 
     /// <summary>
-    /// The instrument's options, kept in the same settings folder; the library screen only holds them.
+    /// The instrument's options; the library screen is handed them and reads none.
     /// </summary>
     public class InstrumentOptions
     {
-        private readonly INIFileFactory m_factory;
-
         public InstrumentOptions(INIFileFactory factory)
         {
-            m_factory = factory;
         }
     }
 }

@@ -81,6 +81,7 @@ namespace PressEditor
         {
             int iInks = m_form.PressEditorControl.GetNumberOfInks();
             EPressType pressType = m_model.Press.GetPressType();
+            bool perfecting = IsPerfecting;
             if (m_iTurnUnit >= iInks)
             {
                 m_iTurnUnit = 0;
@@ -91,7 +92,7 @@ namespace PressEditor
             {
                 TPressInkWellInfo info = new TPressInkWellInfo();
                 info.m_iInkWellNum = i;
-                bool onFirstSide = !IsPerfecting || m_iTurnUnit == 0 || i <= m_iTurnUnit;
+                bool onFirstSide = !perfecting || m_iTurnUnit == 0 || i <= m_iTurnUnit;
                 bool onTop = pressType == EPressType.eREVERSE_PERFECTING ? !onFirstSide : onFirstSide;
                 info.m_bTopVisible = pressType == EPressType.eSUPERPERFECTING || onTop;
                 info.m_bBottomVisible = pressType == EPressType.eSUPERPERFECTING || !onTop;
@@ -101,12 +102,12 @@ namespace PressEditor
             // ReInit selects the turn unit's tumbler but clears none; with no turn unit chosen the
             // tumblers are shown from the first well, then cleared.
             m_form.PressInkWells.ResetTumbler();
-            m_form.PressInkWells.ReInit(inkWells, IsPerfecting ? System.Math.Max(m_iTurnUnit, 1) : 0, m_inkWellsCalculator.MaximumInkWellsPerSide);
+            m_form.PressInkWells.ReInit(inkWells, perfecting ? System.Math.Max(m_iTurnUnit, 1) : 0, m_inkWellsCalculator.MaximumInkWellsPerSide);
             if (m_iTurnUnit == 0)
             {
                 m_form.PressInkWells.ResetTumbler();
             }
-            m_form.SelectTurnUnitLabelVisible = IsPerfecting && m_iTurnUnit == 0;
+            m_form.SelectTurnUnitLabelVisible = perfecting && m_iTurnUnit == 0;
         }
 
         private void OnTumblerClicked(int iTumblerNumber)

@@ -16,7 +16,6 @@ namespace ATSIICore.Library
         protected readonly LibraryModel m_model;
         protected readonly Shower m_shower;
         protected readonly ATS2IniFile _ats2INIFile;
-        private readonly InstrumentOptions m_instrumentOptions;
 
         protected LibraryController(ILibraryUserControl userControl, LibraryModel model, Shower shower, HelpEvent helpEvent, ATS2IniFile ats2INIFile, InstrumentOptions instrumentOptions)
         {
@@ -24,7 +23,6 @@ namespace ATSIICore.Library
             m_model = model;
             m_shower = shower;
             _ats2INIFile = ats2INIFile;
-            m_instrumentOptions = instrumentOptions;
 
             userControl.eSelectionChanged += delegate(int index)
             {
