@@ -186,7 +186,7 @@ namespace XRite.UI.Scalable.Control
     }
 
     /// <summary>
-    /// A panel of radio buttons: a click selects the clicked BtnRadio and clears the others.
+    /// A panel of radio buttons: a click selects the clicked BtnRadio or BtnTumbler and clears the others.
     /// </summary>
     public class ScalableRadioButtonPanel : ScalablePanel
     {
@@ -197,9 +197,9 @@ namespace XRite.UI.Scalable.Control
             m_iSelectedIndex = Controls.IndexOf((System.Windows.Forms.Control)sender);
             foreach (System.Windows.Forms.Control control in Controls)
             {
-                if (control is BtnRadio)
+                if (control is BtnRadio || control is BtnTumbler)
                 {
-                    ((BtnRadio)control).Selected = control == sender;
+                    ((ScalableButton)control).Selected = control == sender;
                 }
             }
             OnControlClickedImpl();

@@ -533,6 +533,15 @@ namespace PressEditor.UI
         {
             // Must run first, because the button fields stay null until it does.
             InitializeComponent();
+            foreach (Control tumbler in Controls)
+            {
+                tumbler.Click += new System.EventHandler(OnControlClicked);
+            }
+        }
+
+        protected override void OnControlClickedImpl()
+        {
+            OnTumblerClicked();
         }
 
     }

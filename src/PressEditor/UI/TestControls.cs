@@ -61,6 +61,22 @@ namespace PressEditor.UI
         }
 
         [Test]
+        public void testTumblerClick_raisesTheEventAndSelectsOnlyThatTumbler()
+        {
+            using (Form form = new Form())
+            {
+                PnlRadioTumblers panel = new PnlRadioTumblers();
+                form.Controls.Add(panel);
+                form.Show();
+                int raised = 0;
+                panel.eTumblerClicked += delegate { raised++; };
+                ((Button)panel.Controls["btnTumbler3"]).PerformClick();
+                Assert.AreEqual(1, raised);
+                Assert.AreEqual(new[] { "btnTumbler3" }, panel.Controls.OfType<XRite.UI.Scalable.Control.BtnTumbler>().Where(t => t.Selected).Select(t => t.Name).ToArray());
+            }
+        }
+
+        [Test]
         public void testBelreroSettings_relabelThePressTypesAndHideTheAlleyWidth()
         {
             string folder = Path.Combine(Path.GetTempPath(), "TestControls" + Guid.NewGuid().ToString("N"));
