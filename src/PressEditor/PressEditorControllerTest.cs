@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Windows.Forms;
 using NUnit.Framework;
 using PressInterface;
@@ -106,6 +107,22 @@ namespace PressEditor
                 Assert.IsFalse(model.SaveButtonClicked);
                 Assert.AreEqual(6, press.GetInkUnits());
                 Assert.AreEqual(2, press.TurnUnit);
+            }
+
+            [Test]
+            public void testSixteenWellsFillThePanel_aSeventeenthIsRefused()
+            {
+                Open(PressFactory.Create("P", "", EPressType.eNONPERFECTING, 16, 35, 35, 30, true, true, 8), Millimeter.self);
+                Assert.AreEqual("T", Well(16));
+
+                ArrayList wells = new ArrayList();
+                for (int i = 1; i <= 17; i++)
+                {
+                    TPressInkWellInfo info = new TPressInkWellInfo();
+                    info.m_iInkWellNum = i;
+                    wells.Add(info);
+                }
+                Assert.Throws<System.ArgumentException>(delegate { m_form.PressInkWells.ReInit(wells, 0, 8); });
             }
 
             [Test]

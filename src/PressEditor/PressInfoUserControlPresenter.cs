@@ -79,9 +79,9 @@ namespace PressEditor
             }
             catch (ValidationException e)
             {
-                // The error is only shown; the page still advances because the next-page event
-                // fires regardless.
+                // The error is shown, then passed on so the page does not advance.
                 m_shower.PopupErrorMessageBox(e);
+                throw;
             }
         }
 

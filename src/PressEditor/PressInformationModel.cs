@@ -11,8 +11,8 @@ namespace PressEditor
         public event GenericEventHandler UpdateDataEvent;
 
         /// <summary>
-        /// Advancing always hides this page and closes with OK; the result does not depend on
-        /// validation.
+        /// Advancing hides this page and closes with OK; a page that refuses its data stops the
+        /// advance before this is read.
         /// </summary>
         public bool Visible
         {
@@ -26,11 +26,18 @@ namespace PressEditor
 
         /// <summary>
         /// Update data first so the pages copy user input into their models before the view is
-        /// hidden and given its dialog result.
+        /// hidden and given its dialog result. Input a page refuses keeps the view open.
         /// </summary>
         public void AdvanceToNextPage()
         {
-            GenericEventHandlerHelper.FireEvent( UpdateDataEvent );
+            try
+            {
+                GenericEventHandlerHelper.FireEvent( UpdateDataEvent );
+            }
+            catch (ValidationException)
+            {
+                return;
+            }
             GenericEventHandlerHelper.FireEvent( AdvanceToNextPageEvent );
         }
         #endregion

@@ -149,13 +149,13 @@ namespace PressEditor
         public void test_popupMessage_whenUpdateProcessingThrows()
         {
             ValidationException toBeThrown = new ValidationException( "message" );
-            // A ValidationException thrown during the update goes to the shower as an error popup,
-            // and the model setters are not reached.
+            // A ValidationException thrown during the update goes to the shower as an error popup
+            // and is passed on, so the page does not advance; the model setters are not reached.
             Expect.Call( view.NumberOfInks ).Throw( toBeThrown );
             shower.PopupErrorMessageBox( toBeThrown );
 
             PrepareToPlay();
-            updateDataEventRaiser.Raise();
+            Assert.Throws<ValidationException>( delegate { updateDataEventRaiser.Raise(); } );
         }
 
         [Test]

@@ -41,6 +41,17 @@ namespace PressEditor
         }
 
         [Test]
+        public void test_NextPage_stopsWhenAPageRefusesItsData()
+        {
+            // A page that refuses its data keeps the view open: no next-page event.
+            target.UpdateDataEvent += delegate { throw new ValidationException( "odd ink count" ); };
+            target.AdvanceToNextPage();
+
+            AssertEventCount( nextPageCatcher, 0 );
+            AssertEventCount( updateCatcher, 1 );
+        }
+
+        [Test]
         public void test_Visible()
         {
             Assert.IsFalse( target.Visible );

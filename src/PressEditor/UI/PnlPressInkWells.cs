@@ -63,7 +63,7 @@ namespace PressEditor.UI
                 throw new ArgumentNullException("arrPressInkWellInfo");
             }
 
-            if (arrPressInkWellInfo.Count > m_arrInkWells.Count)
+            if (arrPressInkWellInfo.Count > m_arrInkWells.Count - 1)
             {
                 throw new ArgumentException
                     (string.Format("Inkwells cannot exceed {0}",

@@ -57,13 +57,14 @@ namespace PressLibrary.UI
             IWin32Window oldParent = m_shower.Parent;
             m_shower.Parent = owner;
 
-            string returnString = CreateEventHandler();
-
-            // If CreateEventHandler throws, this restore is skipped and the shower stays parented
-            // to the caller's window.
-            m_shower.Parent = oldParent;
-
-            return returnString;
+            try
+            {
+                return CreateEventHandler();
+            }
+            finally
+            {
+                m_shower.Parent = oldParent;
+            }
         }
 
         /// <summary>
@@ -355,7 +356,18 @@ namespace PressLibrary.UI
             if (m_model.IsItemSelectionListSelected)
             {
                 // The export default file name is the press name.
-                Press press = ((PressLibraryModel)m_model).GetSelectedPress();
+                Press press;
+                try
+                {
+                    press = ((PressLibraryModel)m_model).GetSelectedPress();
+                }
+                catch (Exception ex)
+                {
+                    m_shower.PopupErrorMessageBox(ex);
+                    ReloadSelectionList();
+                    RefreshWidgetsEnabled();
+                    return;
+                }
                 string fName = m_shower.PopupExportFileDialogWithDefaultFileName(m_model.GetFileFilterString(false), press.GetPressName());
 
                 if (fName != null)
