@@ -28,12 +28,12 @@ namespace PressEditor
         {
             get
             {
-                // Inline and in-xpress presses allow the full supported count on each side; every
-                // other type uses the perfecting limit from the options.
-                if (m_pressType == EPressType.INLINE_PRESS)
+                // Non-perfecting and super-perfecting presses allow the full supported count on
+                // each side; every other type uses the perfecting limit from the options.
+                if (m_pressType == EPressType.eNONPERFECTING)
                     return MaxInkUnits;
 
-                if (m_pressType == EPressType.IN_XPRESS_PRESS)
+                if (m_pressType == EPressType.eSUPERPERFECTING)
                     return MaxInkUnits;
 
                 return m_applicationOptions.MaximumInkWellsPerSideForPerfecting();
@@ -47,8 +47,8 @@ namespace PressEditor
 
         public int MinInkUnits
         {
-            // Inline presses may have a single ink unit; all other types need at least two.
-            get { return ( m_pressType == EPressType.INLINE_PRESS ? 1 : 2 ); }
+            // Non-perfecting presses may have a single ink unit; all other types need at least two.
+            get { return ( m_pressType == EPressType.eNONPERFECTING ? 1 : 2 ); }
         }
     }
 }

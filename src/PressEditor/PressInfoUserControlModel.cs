@@ -136,7 +136,7 @@ namespace PressEditor
         public virtual void ValidateNumberOfInkUnits(int iNumInkUnits)
         {
             // A negative odd number gives remainder -1 in C#, so it passes this check.
-            if(m_pressType == EPressType.EPressTypeSuperPerfecting && ((iNumInkUnits %2) == 1))
+            if(m_pressType == EPressType.eSUPERPERFECTING && ((iNumInkUnits %2) == 1))
             {
                 throw new ValidationException( ResourceBundlePressLibrary.GetResourceBundlePressLibrary().GetString("NoOfInkUnitsShouldBeEvenFor2Side1PassPerfected")); 
             }

@@ -53,7 +53,7 @@ namespace PressEditor
         {
             // Only a super-perfecting press needs an even count; other types keep any value within
             // the limits.
-            if (m_model.PressType == EPressType.EPressTypeSuperPerfecting)
+            if (m_model.PressType == EPressType.eSUPERPERFECTING)
             {
                 int oldValue = (int)m_view.NumberOfInks;
                 int newValue = PressEditorUtility.GetLowestEvenNumberForSuperPerfectingPress(oldValue);

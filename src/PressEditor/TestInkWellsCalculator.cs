@@ -42,11 +42,11 @@ namespace PressEditor
         [Test]
         public void test_MaximumInkWellsPerSide_nonPerfecting()
         {
-            Expect.Call( appOptions.MaximumNumberOfSupportedInkwells( EPressType.eNonPerfecting ) )
+            Expect.Call( appOptions.MaximumNumberOfSupportedInkwells( EPressType.eNONPERFECTING ) )
                 .Return( 12 );
             
             PrepareToPlay();
-            target.SetPressType( EPressType.eNonPerfecting );
+            target.SetPressType( EPressType.eNONPERFECTING );
 
             Assert.AreEqual( 12, target.MaximumInkWellsPerSide );
         }
@@ -54,11 +54,11 @@ namespace PressEditor
         [Test]
         public void test_MaximumInkWellsPerSide_superPerfecting()
         {
-            Expect.Call( appOptions.MaximumNumberOfSupportedInkwells( EPressType.eSuperPerfecting ) )
+            Expect.Call( appOptions.MaximumNumberOfSupportedInkwells( EPressType.eSUPERPERFECTING ) )
                 .Return( 12 );
             
             PrepareToPlay();
-            target.SetPressType( EPressType.eSuperPerfecting );
+            target.SetPressType( EPressType.eSUPERPERFECTING );
 
             Assert.AreEqual( 12, target.MaximumInkWellsPerSide );
         }
@@ -72,7 +72,7 @@ namespace PressEditor
                 .Return( 5 );
 
             PrepareToPlay();
-            target.SetPressType(EPressType.ePerfecting);
+            target.SetPressType(EPressType.ePERFECTING);
 
             Assert.AreEqual( 5, target.MaximumInkWellsPerSide );
         }
@@ -85,7 +85,7 @@ namespace PressEditor
                 .Return( 5 );
 
             PrepareToPlay();
-            target.SetPressType(EPressType.eReversingPerfecting);
+            target.SetPressType(EPressType.eREVERSE_PERFECTING);
 
             Assert.AreEqual( 5, target.MaximumInkWellsPerSide );
         }
@@ -95,11 +95,11 @@ namespace PressEditor
         {
             // MaxInkUnits comes from the per-press-type query, unlike MaximumInkWellsPerSide for
             // this press type.
-            Expect.Call( appOptions.MaximumNumberOfSupportedInkwells( EPressType.eReversingPerfecting ) )
+            Expect.Call( appOptions.MaximumNumberOfSupportedInkwells( EPressType.eREVERSE_PERFECTING ) )
                 .Return( 4 );
 
             PrepareToPlay();
-            target.SetPressType(EPressType.eReversingPerfecting);
+            target.SetPressType(EPressType.eREVERSE_PERFECTING);
 
             Assert.AreEqual( 4, target.MaxInkUnits );
         }
@@ -112,18 +112,18 @@ namespace PressEditor
             // querying the options.
             PrepareToPlay();
 
-            target.SetPressType( EPressType.eNonPerfecting );
+            target.SetPressType( EPressType.eNONPERFECTING );
             // Only non-perfecting allows a single ink unit; every other press type needs at least
             // 2.
             Assert.AreEqual( 1, target.MinInkUnits );
              
-            target.SetPressType( EPressType.ePerfecting );
+            target.SetPressType( EPressType.ePERFECTING );
             Assert.AreEqual( 2, target.MinInkUnits );
 
-            target.SetPressType( EPressType.eReversingPerfecting );
+            target.SetPressType( EPressType.eREVERSE_PERFECTING );
             Assert.AreEqual( 2, target.MinInkUnits );
             
-            target.SetPressType( EPressType.eSuperPerfecting );
+            target.SetPressType( EPressType.eSUPERPERFECTING );
             Assert.AreEqual( 2, target.MinInkUnits );
         }
     }

@@ -33,13 +33,13 @@ namespace PressEditor
             Expect.Call( press.GetPressName() ).Return( "press" );
             Expect.Call( press.GetPressComments() ).Return( "comments" );
             Expect.Call( press.GetInkUnits() ).Return( 8 );
-            Expect.Call( press.GetPressType() ).Return( EPressType.ePerfecting );
+            Expect.Call( press.GetPressType() ).Return( EPressType.ePERFECTING );
             Expect.Call( press.ZoneCount ).Return( 20 );
             Expect.Call( press.ZoneWidth ).Return(30);
 
             // Recorded as a void call: the constructor must pass the press's type, perfecting
             // here, to the calculator.
-            inks.SetPressType( EPressType.ePerfecting );
+            inks.SetPressType( EPressType.ePERFECTING );
 
             // Records the event subscription and captures a raiser so tests can fire
             // UpdateDataEvent as if from the info model.
@@ -111,12 +111,12 @@ namespace PressEditor
         public void TestPressType()
         {
             // Setting PressType must forward the new type to the calculator as well as store it.
-            inks.SetPressType( EPressType.eNonPerfecting );
+            inks.SetPressType( EPressType.eNONPERFECTING );
             
             PrepareToPlay();
 
-            target.PressType = EPressType.eNonPerfecting;
-            Assert.AreEqual( EPressType.eNonPerfecting, target.PressType );
+            target.PressType = EPressType.eNONPERFECTING;
+            Assert.AreEqual( EPressType.eNONPERFECTING, target.PressType );
         }
 
         [Test]
@@ -143,20 +143,20 @@ namespace PressEditor
         [Test, ExpectedException(typeof(ValidationException))]
         public void TestValidateNumberOfInkUnitsSuperPerfectingOddValueThrows()
         {
-            inks.SetPressType( EPressType.eSuperPerfecting );
+            inks.SetPressType( EPressType.eSUPERPERFECTING );
             PrepareToPlay();
 
-            target.PressType = EPressType.eSuperPerfecting;
+            target.PressType = EPressType.eSUPERPERFECTING;
             target.ValidateNumberOfInkUnits( 7 );
         }
 
         [Test]
         public void TestValidateNumberOfInkUnitsSuperPerfecting()
         {
-            inks.SetPressType( EPressType.eSuperPerfecting );
+            inks.SetPressType( EPressType.eSUPERPERFECTING );
             PrepareToPlay();
 
-            target.PressType = EPressType.eSuperPerfecting;
+            target.PressType = EPressType.eSUPERPERFECTING;
             target.ValidateNumberOfInkUnits( 8 );
         }
 

@@ -46,8 +46,8 @@ namespace PressEditor
             Expect.Call(model.Name).Return("startingName");
             view.ItemName = "startingName";
 
-            Expect.Call( model.PressType ).Return( EPressType.eNonPerfecting );
-            view.PressType = EPressType.eNonPerfecting;
+            Expect.Call( model.PressType ).Return( EPressType.eNONPERFECTING );
+            view.PressType = EPressType.eNONPERFECTING;
 
             Expect.Call( model.GetPerfectingStartOnBottom() ).Return( 123 );
             view.SetPerfectingStartOnBottom( 123 );
@@ -89,7 +89,7 @@ namespace PressEditor
         {
             // On an ink change with super perfecting, an odd count is lowered to the next even
             // value: 3 becomes 2.
-            Expect.Call( model.PressType ).Return( EPressType.eSuperPerfecting );
+            Expect.Call( model.PressType ).Return( EPressType.eSUPERPERFECTING );
             Expect.Call( view.NumberOfInks ).Return( 3 );
             view.NumberOfInks = 2;
 
@@ -100,7 +100,7 @@ namespace PressEditor
         [Test]
         public void test_InksInViewUnchanged_whenSuperPerfectingModified_toEvenValue()
         {
-            Expect.Call( model.PressType ).Return( EPressType.eSuperPerfecting );
+            Expect.Call( model.PressType ).Return( EPressType.eSUPERPERFECTING );
             // An even count such as 6 is left alone, so the view setter must not be called.
             Expect.Call( view.NumberOfInks ).Return( 6 );
 
@@ -112,7 +112,7 @@ namespace PressEditor
         public void test_InksInViewUnchanged_whenNotSuperPerfecting()
         {
             // For other press types the view's ink count is never read.
-            Expect.Call( model.PressType ).Return( EPressType.ePerfecting );
+            Expect.Call( model.PressType ).Return( EPressType.ePERFECTING );
 
             PrepareToPlay();
             eInkValueChangedEventHandlerRaiser.Raise();
@@ -121,10 +121,10 @@ namespace PressEditor
         [Test]
         public void test_ModelUpdated_whenPressTypeChanged_fromView()
         {
-            model.PressType = EPressType.eNonPerfecting;
+            model.PressType = EPressType.eNONPERFECTING;
 
             PrepareToPlay();
-            ePressTypeSelectedRaiser.Raise( EPressType.eNonPerfecting );
+            ePressTypeSelectedRaiser.Raise( EPressType.eNONPERFECTING );
         }
 
         [Test]

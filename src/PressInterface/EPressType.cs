@@ -1,8 +1,7 @@
 namespace PressInterface
 {
     /// <summary>
-    /// The five press types. The files spell them several ways; each other spelling is an alias of
-    /// one of the five values.
+    /// The five press types.
     /// </summary>
     public enum EPressType
     {
@@ -10,16 +9,6 @@ namespace PressInterface
         eNONPERFECTING = 1,
         ePERFECTING = 2,
         eREVERSE_PERFECTING = 3,
-        eSUPERPERFECTING = 4,
-
-        eNonPerfecting = eNONPERFECTING,
-        Traditional = eNONPERFECTING,
-        ROTARY = eNONPERFECTING,
-        INLINE_PRESS = eNONPERFECTING,
-        ePerfecting = ePERFECTING,
-        eReversingPerfecting = eREVERSE_PERFECTING,
-        eSuperPerfecting = eSUPERPERFECTING,
-        EPressTypeSuperPerfecting = eSUPERPERFECTING,
-        IN_XPRESS_PRESS = eSUPERPERFECTING
+        eSUPERPERFECTING = 4
     }
 }

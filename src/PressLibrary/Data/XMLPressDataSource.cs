@@ -18,10 +18,6 @@ namespace PressLibrary.Data
         private const string ROOT = "Presses";
         private const string PRESS = "Press";
 
-        // Canonical spelling of each press type, indexed by its value; EPressType has aliases, so
-        // ToString() could give any of them.
-        private static readonly string[] TYPE_NAMES = { "eNONE", "eNONPERFECTING", "ePERFECTING", "eREVERSE_PERFECTING", "eSUPERPERFECTING" };
-
         private readonly string m_fileName;
 
         public XMLPressDataSource(string fileName)
@@ -73,7 +69,7 @@ namespace PressLibrary.Data
             XmlElement e = doc.CreateElement(PRESS);
             e.SetAttribute("Name", press.GetPressName());
             e.SetAttribute("Comments", press.GetPressComments() ?? string.Empty);
-            e.SetAttribute("Type", TYPE_NAMES[(int)press.GetPressType()]);
+            e.SetAttribute("Type", press.GetPressType().ToString());
             e.SetAttribute("InkUnits", XmlConvert.ToString(press.InkUnits));
             e.SetAttribute("ZoneCount", XmlConvert.ToString(press.ZoneCount));
             e.SetAttribute("ZoneWidth", press.ZoneWidth.ToString("R", CultureInfo.InvariantCulture));

@@ -433,7 +433,7 @@ namespace PressLibrary.UI
                 Assert.IsTrue(m_showerMock.m_bPopupPressEditor);
                 Assert.IsNotNull(m_showerMock.m_pressEditorForm);
                 Assert.IsNotNull(m_showerMock.m_pressEditorModel);
-                Assert.AreEqual(EPressType.Traditional, m_showerMock.m_pressEditorModel.Press.GetPressType());
+                Assert.AreEqual(EPressType.eNONPERFECTING, m_showerMock.m_pressEditorModel.Press.GetPressType());
                 Assert.AreEqual("", m_showerMock.m_pressEditorModel.Press.GetPressName());
                 Assert.AreEqual("", m_showerMock.m_pressEditorModel.Press.GetPressComments());
                 Assert.AreEqual(8, m_showerMock.m_pressEditorModel.Press.GetInkUnits());
@@ -459,14 +459,14 @@ namespace PressLibrary.UI
             {
                 m_showerMock.m_bSaveClicked = false;
                 m_modelMock.m_bIsItemSelectionListSelected = true;
-                m_modelMock.m_selectedPress = PressFactory.Create("pressy", "my comments", EPressType.Traditional, 9, 31.0, 50.0, 31, false, false, 1);
+                m_modelMock.m_selectedPress = PressFactory.Create("pressy", "my comments", EPressType.eNONPERFECTING, 9, 31.0, 50.0, 31, false, false, 1);
 
                 m_controller.EditEventHandler();
 
                 Assert.IsTrue(m_showerMock.m_bPopupPressEditor);
                 Assert.IsNotNull(m_showerMock.m_pressEditorForm);
                 Assert.IsNotNull(m_showerMock.m_pressEditorModel);
-                Assert.AreEqual(EPressType.Traditional, m_showerMock.m_pressEditorModel.Press.GetPressType());
+                Assert.AreEqual(EPressType.eNONPERFECTING, m_showerMock.m_pressEditorModel.Press.GetPressType());
                 Assert.AreEqual("pressy", m_showerMock.m_pressEditorModel.Press.GetPressName());
                 Assert.AreEqual("my comments", m_showerMock.m_pressEditorModel.Press.GetPressComments());
                 Assert.AreEqual(9, m_showerMock.m_pressEditorModel.Press.GetInkUnits());
@@ -607,7 +607,7 @@ namespace PressLibrary.UI
             public void testDuplicateEventHandler()
             {
                 m_modelMock.m_bIsItemSelectionListSelected = true;
-                m_modelMock.m_selectedPress = PressFactory.Create("pressy", "my comments", EPressType.Traditional, 9, 31.0, 50.0, 31, false, false, 1);
+                m_modelMock.m_selectedPress = PressFactory.Create("pressy", "my comments", EPressType.eNONPERFECTING, 9, 31.0, 50.0, 31, false, false, 1);
                 m_controller.m_strNewName = "UniqueName";
                 m_showerMock.m_bSaveClicked = true;
 
@@ -695,7 +695,7 @@ namespace PressLibrary.UI
                 m_showerMock.m_exportFName = "bogusFileName";
                 m_modelMock.m_bIsItemSelectionListSelected = true;
                 string pressName = "pressy";
-                m_modelMock.m_selectedPress = PressFactory.Create(pressName, "my comments", EPressType.Traditional, 9, 31.0, 50.0, 31, false, false, 1);
+                m_modelMock.m_selectedPress = PressFactory.Create(pressName, "my comments", EPressType.eNONPERFECTING, 9, 31.0, 50.0, 31, false, false, 1);
 
                 m_controller.ExportEventHandler();
 
@@ -722,7 +722,7 @@ namespace PressLibrary.UI
                 m_showerMock.m_exportFName = null;
                 m_modelMock.m_bIsItemSelectionListSelected = true;
                 string pressName = "pressy";
-                m_modelMock.m_selectedPress = PressFactory.Create(pressName, "my comments", EPressType.Traditional, 9, 31.0, 50.0, 31, false, false, 1);
+                m_modelMock.m_selectedPress = PressFactory.Create(pressName, "my comments", EPressType.eNONPERFECTING, 9, 31.0, 50.0, 31, false, false, 1);
                 m_libraryUserControlMock.m_bCreateEnabled = false;
                 m_libraryUserControlMock.m_bEditEnabled = false;
                 m_libraryUserControlMock.m_bDuplicateEnabled = false;
@@ -784,7 +784,7 @@ namespace PressLibrary.UI
             public void testImportEventHandler_1()
             {
                 m_modelMock.m_bIsItemSelectionListSelected = false;
-                Press press = PressFactory.Create("validName", "my comments", EPressType.Traditional, 9, 31.0, 50.0, 31, false, false, 1);
+                Press press = PressFactory.Create("validName", "my comments", EPressType.eNONPERFECTING, 9, 31.0, 50.0, 31, false, false, 1);
                 m_modelMock.m_presses.Add(press);
                 m_showerMock.m_strImportFName = "goodFileName";
 
@@ -819,9 +819,9 @@ namespace PressLibrary.UI
             public void testImportEventHandler_2()
             {
                 m_modelMock.m_bIsItemSelectionListSelected = false;
-                Press press1 = PressFactory.Create("validName1", "my comments", EPressType.Traditional, 9, 31.0, 50.0, 31, false, false, 1);
-                Press press2 = PressFactory.Create("validName2", "my comments", EPressType.Traditional, 9, 31.0, 31.0, 50, false, false, 1);
-                Press press3 = PressFactory.Create("validName3", "my comments", EPressType.Traditional, 9, 31.0, 31.0, 50, false, false, 1);
+                Press press1 = PressFactory.Create("validName1", "my comments", EPressType.eNONPERFECTING, 9, 31.0, 50.0, 31, false, false, 1);
+                Press press2 = PressFactory.Create("validName2", "my comments", EPressType.eNONPERFECTING, 9, 31.0, 31.0, 50, false, false, 1);
+                Press press3 = PressFactory.Create("validName3", "my comments", EPressType.eNONPERFECTING, 9, 31.0, 31.0, 50, false, false, 1);
                 m_modelMock.m_presses.Add(press1);
                 m_modelMock.m_presses.Add(press2);
                 m_modelMock.m_presses.Add(press3);
@@ -891,7 +891,7 @@ namespace PressLibrary.UI
                 m_showerMock.m_bYesNoCancelResult = DialogResult.Yes;
                 m_modelMock.m_bIsItemSelectionListSelected = false;
                 m_modelMock.m_invalidNames.Add("InvalidName");
-                Press press = PressFactory.Create("InvalidName", "my comments", EPressType.Traditional, 9, 31.0, 50.0, 31, false, false, 1);
+                Press press = PressFactory.Create("InvalidName", "my comments", EPressType.eNONPERFECTING, 9, 31.0, 50.0, 31, false, false, 1);
                 m_modelMock.m_presses.Add(press);
                 m_showerMock.m_strImportFName = "goodFileName";
 
@@ -929,7 +929,7 @@ namespace PressLibrary.UI
                 m_controller.m_bGetGoodItemNameInformationVal = false;
                 m_modelMock.m_bIsItemSelectionListSelected = false;
                 m_modelMock.m_invalidNames.Add("InvalidName");
-                Press press = PressFactory.Create("InvalidName", "my comments", EPressType.Traditional, 9, 31.0, 50.0, 31, false, false, 1);
+                Press press = PressFactory.Create("InvalidName", "my comments", EPressType.eNONPERFECTING, 9, 31.0, 50.0, 31, false, false, 1);
                 m_modelMock.m_presses.Add(press);
                 m_showerMock.m_strImportFName = "goodFileName";
 
@@ -1087,10 +1087,10 @@ namespace PressLibrary.UI
                 public bool m_bRemoveSelectedPressDefinition;
                 public string m_strFName;
                 /// <summary>
-                /// The default press is Traditional with 8 ink units, zone width 30 and 30 zones,
+                /// The default press is non-perfecting with 8 ink units, zone width 30 and 30 zones,
                 /// with ascending top zones; the create test checks these values.
                 /// </summary>
-                public Press m_defaultPress = PressFactory.Create("", "", EPressType.Traditional, 8, 30.0, 50.0, 30, true, false, 1);
+                public Press m_defaultPress = PressFactory.Create("", "", EPressType.eNONPERFECTING, 8, 30.0, 50.0, 30, true, false, 1);
                 public Exception m_getPressesEx;
                 public System.Collections.ArrayList m_writtenPresses = new System.Collections.ArrayList();
                 public System.Collections.ArrayList m_presses = new System.Collections.ArrayList();

@@ -130,7 +130,7 @@ namespace PressLibrary.UI
 		{
 			// Name and second text argument are empty, so callers must fill them in before
 			// storing.
-			return PressFactory.Create("","",EPressType.ROTARY, 8, 35, 35, 30, true, false, 1 );
+			return PressFactory.Create("","",EPressType.eNONPERFECTING, 8, 35, 35, 30, true, false, 1 );
 		}
 	}
 }
