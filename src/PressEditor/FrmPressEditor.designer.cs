@@ -51,7 +51,7 @@ namespace PressEditor {
         }
 
         public virtual decimal MaxInkUnits {
-            get { return Convert.ToDecimal(PressEditorControl.MaxInkUnits); }
+            get { return PressEditorControl.MaxInkUnits; }
             set { PressEditorControl.MaxInkUnits = value; }
         }
 

@@ -31,7 +31,7 @@ namespace PressEditor
             InitializeComponent();
 
             // Default range of 1 to 16 until the presenter pushes limits for the press type.
-            MaxInkUnits = (Decimal) 16;
+            MaxInkUnits = 16;
             m_btnNumberOfInkUnits.SetMinValue(1.0f);
 
             // On load the name edit box is activated so the user can type the press name at once.

@@ -66,19 +66,19 @@ namespace PressEditor.UI
         {
             get
             {
-                if (((XRite.UI.Scalable.Control.ScalableButton)m_btnNonPerfecting).Selected)
+                if (m_btnNonPerfecting.Selected)
                 {
                     return PressInterface.EPressType.eNONPERFECTING;
                 }
-                else if (((XRite.UI.Scalable.Control.ScalableButton)m_btnPerfecting).Selected)
+                else if (m_btnPerfecting.Selected)
                 {
                     return PressInterface.EPressType.ePERFECTING;
                 }
-                else if (((XRite.UI.Scalable.Control.ScalableButton)m_btnReversePerf).Selected)
+                else if (m_btnReversePerf.Selected)
                 {
                     return PressInterface.EPressType.eREVERSE_PERFECTING;
                 }
-                else if (((XRite.UI.Scalable.Control.ScalableButton)m_btnSuperPerf).Selected)
+                else if (m_btnSuperPerf.Selected)
                 {
                     return PressInterface.EPressType.eSUPERPERFECTING;
                 }
@@ -91,31 +91,31 @@ namespace PressEditor.UI
             {
                 if (value == PressInterface.EPressType.eNONPERFECTING)
                 {
-                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnNonPerfecting).Selected = true;
-                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnPerfecting).Selected = false;
-                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnReversePerf).Selected = false;
-                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnSuperPerf).Selected = false;
+                    m_btnNonPerfecting.Selected = true;
+                    m_btnPerfecting.Selected = false;
+                    m_btnReversePerf.Selected = false;
+                    m_btnSuperPerf.Selected = false;
                 }
                 else if (value == PressInterface.EPressType.ePERFECTING)
                 {
-                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnNonPerfecting).Selected = false;
-                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnPerfecting).Selected = true;
-                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnReversePerf).Selected = false;
-                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnSuperPerf).Selected = false;
+                    m_btnNonPerfecting.Selected = false;
+                    m_btnPerfecting.Selected = true;
+                    m_btnReversePerf.Selected = false;
+                    m_btnSuperPerf.Selected = false;
                 }
                 else if (value == PressInterface.EPressType.eREVERSE_PERFECTING)
                 {
-                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnNonPerfecting).Selected = false;
-                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnPerfecting).Selected = false;
-                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnReversePerf).Selected = true;
-                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnSuperPerf).Selected = false;
+                    m_btnNonPerfecting.Selected = false;
+                    m_btnPerfecting.Selected = false;
+                    m_btnReversePerf.Selected = true;
+                    m_btnSuperPerf.Selected = false;
                 }
                 else if (value == PressInterface.EPressType.eSUPERPERFECTING)
                 {
-                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnNonPerfecting).Selected = false;
-                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnPerfecting).Selected = false;
-                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnReversePerf).Selected = false;
-                    ((XRite.UI.Scalable.Control.ScalableButton)m_btnSuperPerf).Selected = true;
+                    m_btnNonPerfecting.Selected = false;
+                    m_btnPerfecting.Selected = false;
+                    m_btnReversePerf.Selected = false;
+                    m_btnSuperPerf.Selected = true;
                 }
                 else
                 {

@@ -103,10 +103,10 @@ namespace PressEditor.UI
                 // count 5 and max 3 enable j = 1 and 2.
                 if (j != arrPressInkWellInfo.Count - 1)
                 {
-                    (m_arrTumblers[j + m_iFirstInkWellPnlToBeDisplayedIndex] as BtnTumbler).Visible = (iTumblerLocation > 0) ? true : false;
+                    (m_arrTumblers[j + m_iFirstInkWellPnlToBeDisplayedIndex] as BtnTumbler).Visible = iTumblerLocation > 0;
                 }
                 (m_arrTumblers[j + m_iFirstInkWellPnlToBeDisplayedIndex] as BtnTumbler).Enabled = 
-                    ((j < (maxAvailablePerSide)) && (j >= (iInkWellCount - maxAvailablePerSide - 1))) ? true : false;
+                    (j < maxAvailablePerSide) && (j >= iInkWellCount - maxAvailablePerSide - 1);
             }
             // This maps an ink-well number to a tumbler index. For example, first well number 1,
             // location 3 and offset 6 give index 3 - 1 + 6 = 8. OnTumblerClicked applies the

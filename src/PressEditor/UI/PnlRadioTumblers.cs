@@ -65,8 +65,8 @@ namespace PressEditor.UI
             //
             // btnTumbler9
             //
-            btnTumbler9.AccessibleDescription = (string)(resources.GetString("btnTumbler9.AccessibleDescription"));
-            btnTumbler9.AccessibleName = (string)(resources.GetString("btnTumbler9.AccessibleName"));
+            btnTumbler9.AccessibleDescription = resources.GetString("btnTumbler9.AccessibleDescription");
+            btnTumbler9.AccessibleName = resources.GetString("btnTumbler9.AccessibleName");
             btnTumbler9.Anchor = ((AnchorStyles)(resources.GetObject("btnTumbler9.Anchor")));
             btnTumbler9.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(205)))), ((int)(((byte)(205)))), ((int)(((byte)(205)))));
             btnTumbler9.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTumbler9.BackgroundImage")));
@@ -82,7 +82,7 @@ namespace PressEditor.UI
             btnTumbler9.Selected = false;
             btnTumbler9.Size = ((System.Drawing.Size)(resources.GetObject("btnTumbler9.Size")));
             btnTumbler9.TabIndex = ((int)(resources.GetObject("btnTumbler9.TabIndex")));
-            btnTumbler9.Text = (string)(resources.GetString("btnTumbler9.Text"));
+            btnTumbler9.Text = resources.GetString("btnTumbler9.Text");
             btnTumbler9.TextCentered = ((bool)(resources.GetObject("btnTumbler9.TextCentered")));
             btnTumbler9.TextXOffset = ((int)(resources.GetObject("btnTumbler9.TextXOffset")));
             btnTumbler9.Visible = ((bool)(resources.GetObject("btnTumbler9.Visible")));
@@ -92,8 +92,8 @@ namespace PressEditor.UI
             //
             // btnTumbler10
             //
-            btnTumbler10.AccessibleDescription = (string)(resources.GetString("btnTumbler10.AccessibleDescription"));
-            btnTumbler10.AccessibleName = (string)(resources.GetString("btnTumbler10.AccessibleName"));
+            btnTumbler10.AccessibleDescription = resources.GetString("btnTumbler10.AccessibleDescription");
+            btnTumbler10.AccessibleName = resources.GetString("btnTumbler10.AccessibleName");
             btnTumbler10.Anchor = ((AnchorStyles)(resources.GetObject("btnTumbler10.Anchor")));
             btnTumbler10.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(205)))), ((int)(((byte)(205)))), ((int)(((byte)(205)))));
             btnTumbler10.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTumbler10.BackgroundImage")));
@@ -109,7 +109,7 @@ namespace PressEditor.UI
             btnTumbler10.Selected = false;
             btnTumbler10.Size = ((System.Drawing.Size)(resources.GetObject("btnTumbler10.Size")));
             btnTumbler10.TabIndex = ((int)(resources.GetObject("btnTumbler10.TabIndex")));
-            btnTumbler10.Text = (string)(resources.GetString("btnTumbler10.Text"));
+            btnTumbler10.Text = resources.GetString("btnTumbler10.Text");
             btnTumbler10.TextCentered = ((bool)(resources.GetObject("btnTumbler10.TextCentered")));
             btnTumbler10.TextXOffset = ((int)(resources.GetObject("btnTumbler10.TextXOffset")));
             btnTumbler10.Visible = ((bool)(resources.GetObject("btnTumbler10.Visible")));
@@ -119,8 +119,8 @@ namespace PressEditor.UI
             //
             // btnTumbler11
             //
-            btnTumbler11.AccessibleDescription = (string)(resources.GetString("btnTumbler11.AccessibleDescription"));
-            btnTumbler11.AccessibleName = (string)(resources.GetString("btnTumbler11.AccessibleName"));
+            btnTumbler11.AccessibleDescription = resources.GetString("btnTumbler11.AccessibleDescription");
+            btnTumbler11.AccessibleName = resources.GetString("btnTumbler11.AccessibleName");
             btnTumbler11.Anchor = ((AnchorStyles)(resources.GetObject("btnTumbler11.Anchor")));
             btnTumbler11.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(205)))), ((int)(((byte)(205)))), ((int)(((byte)(205)))));
             btnTumbler11.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTumbler11.BackgroundImage")));
@@ -136,7 +136,7 @@ namespace PressEditor.UI
             btnTumbler11.Selected = false;
             btnTumbler11.Size = ((System.Drawing.Size)(resources.GetObject("btnTumbler11.Size")));
             btnTumbler11.TabIndex = ((int)(resources.GetObject("btnTumbler11.TabIndex")));
-            btnTumbler11.Text = (string)(resources.GetString("btnTumbler11.Text"));
+            btnTumbler11.Text = resources.GetString("btnTumbler11.Text");
             btnTumbler11.TextCentered = ((bool)(resources.GetObject("btnTumbler11.TextCentered")));
             btnTumbler11.TextXOffset = ((int)(resources.GetObject("btnTumbler11.TextXOffset")));
             btnTumbler11.Visible = ((bool)(resources.GetObject("btnTumbler11.Visible")));
@@ -146,8 +146,8 @@ namespace PressEditor.UI
             //
             // btnTumbler12
             //
-            btnTumbler12.AccessibleDescription = (string)(resources.GetString("btnTumbler12.AccessibleDescription"));
-            btnTumbler12.AccessibleName = (string)(resources.GetString("btnTumbler12.AccessibleName"));
+            btnTumbler12.AccessibleDescription = resources.GetString("btnTumbler12.AccessibleDescription");
+            btnTumbler12.AccessibleName = resources.GetString("btnTumbler12.AccessibleName");
             btnTumbler12.Anchor = ((AnchorStyles)(resources.GetObject("btnTumbler12.Anchor")));
             btnTumbler12.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(205)))), ((int)(((byte)(205)))), ((int)(((byte)(205)))));
             btnTumbler12.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTumbler12.BackgroundImage")));
@@ -163,7 +163,7 @@ namespace PressEditor.UI
             btnTumbler12.Selected = false;
             btnTumbler12.Size = ((System.Drawing.Size)(resources.GetObject("btnTumbler12.Size")));
             btnTumbler12.TabIndex = ((int)(resources.GetObject("btnTumbler12.TabIndex")));
-            btnTumbler12.Text = (string)(resources.GetString("btnTumbler12.Text"));
+            btnTumbler12.Text = resources.GetString("btnTumbler12.Text");
             btnTumbler12.TextCentered = ((bool)(resources.GetObject("btnTumbler12.TextCentered")));
             btnTumbler12.TextXOffset = ((int)(resources.GetObject("btnTumbler12.TextXOffset")));
             btnTumbler12.Visible = ((bool)(resources.GetObject("btnTumbler12.Visible")));
@@ -173,8 +173,8 @@ namespace PressEditor.UI
             //
             // btnTumbler13
             //
-            btnTumbler13.AccessibleDescription = (string)(resources.GetString("btnTumbler13.AccessibleDescription"));
-            btnTumbler13.AccessibleName = (string)(resources.GetString("btnTumbler13.AccessibleName"));
+            btnTumbler13.AccessibleDescription = resources.GetString("btnTumbler13.AccessibleDescription");
+            btnTumbler13.AccessibleName = resources.GetString("btnTumbler13.AccessibleName");
             btnTumbler13.Anchor = ((AnchorStyles)(resources.GetObject("btnTumbler13.Anchor")));
             btnTumbler13.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(205)))), ((int)(((byte)(205)))), ((int)(((byte)(205)))));
             btnTumbler13.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTumbler13.BackgroundImage")));
@@ -190,7 +190,7 @@ namespace PressEditor.UI
             btnTumbler13.Selected = false;
             btnTumbler13.Size = ((System.Drawing.Size)(resources.GetObject("btnTumbler13.Size")));
             btnTumbler13.TabIndex = ((int)(resources.GetObject("btnTumbler13.TabIndex")));
-            btnTumbler13.Text = (string)(resources.GetString("btnTumbler13.Text"));
+            btnTumbler13.Text = resources.GetString("btnTumbler13.Text");
             btnTumbler13.TextCentered = ((bool)(resources.GetObject("btnTumbler13.TextCentered")));
             btnTumbler13.TextXOffset = ((int)(resources.GetObject("btnTumbler13.TextXOffset")));
             btnTumbler13.Visible = ((bool)(resources.GetObject("btnTumbler13.Visible")));
@@ -200,8 +200,8 @@ namespace PressEditor.UI
             //
             // btnTumbler14
             //
-            btnTumbler14.AccessibleDescription = (string)(resources.GetString("btnTumbler14.AccessibleDescription"));
-            btnTumbler14.AccessibleName = (string)(resources.GetString("btnTumbler14.AccessibleName"));
+            btnTumbler14.AccessibleDescription = resources.GetString("btnTumbler14.AccessibleDescription");
+            btnTumbler14.AccessibleName = resources.GetString("btnTumbler14.AccessibleName");
             btnTumbler14.Anchor = ((AnchorStyles)(resources.GetObject("btnTumbler14.Anchor")));
             btnTumbler14.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(205)))), ((int)(((byte)(205)))), ((int)(((byte)(205)))));
             btnTumbler14.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTumbler14.BackgroundImage")));
@@ -217,7 +217,7 @@ namespace PressEditor.UI
             btnTumbler14.Selected = false;
             btnTumbler14.Size = ((System.Drawing.Size)(resources.GetObject("btnTumbler14.Size")));
             btnTumbler14.TabIndex = ((int)(resources.GetObject("btnTumbler14.TabIndex")));
-            btnTumbler14.Text = (string)(resources.GetString("btnTumbler14.Text"));
+            btnTumbler14.Text = resources.GetString("btnTumbler14.Text");
             btnTumbler14.TextCentered = ((bool)(resources.GetObject("btnTumbler14.TextCentered")));
             btnTumbler14.TextXOffset = ((int)(resources.GetObject("btnTumbler14.TextXOffset")));
             btnTumbler14.Visible = ((bool)(resources.GetObject("btnTumbler14.Visible")));
@@ -227,8 +227,8 @@ namespace PressEditor.UI
             //
             // btnTumbler15
             //
-            btnTumbler15.AccessibleDescription = (string)(resources.GetString("btnTumbler15.AccessibleDescription"));
-            btnTumbler15.AccessibleName = (string)(resources.GetString("btnTumbler15.AccessibleName"));
+            btnTumbler15.AccessibleDescription = resources.GetString("btnTumbler15.AccessibleDescription");
+            btnTumbler15.AccessibleName = resources.GetString("btnTumbler15.AccessibleName");
             btnTumbler15.Anchor = ((AnchorStyles)(resources.GetObject("btnTumbler15.Anchor")));
             btnTumbler15.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(205)))), ((int)(((byte)(205)))), ((int)(((byte)(205)))));
             btnTumbler15.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTumbler15.BackgroundImage")));
@@ -244,7 +244,7 @@ namespace PressEditor.UI
             btnTumbler15.Selected = false;
             btnTumbler15.Size = ((System.Drawing.Size)(resources.GetObject("btnTumbler15.Size")));
             btnTumbler15.TabIndex = ((int)(resources.GetObject("btnTumbler15.TabIndex")));
-            btnTumbler15.Text = (string)(resources.GetString("btnTumbler15.Text"));
+            btnTumbler15.Text = resources.GetString("btnTumbler15.Text");
             btnTumbler15.TextCentered = ((bool)(resources.GetObject("btnTumbler15.TextCentered")));
             btnTumbler15.TextXOffset = ((int)(resources.GetObject("btnTumbler15.TextXOffset")));
             btnTumbler15.Visible = ((bool)(resources.GetObject("btnTumbler15.Visible")));
@@ -254,8 +254,8 @@ namespace PressEditor.UI
             //
             // btnTumbler16
             //
-            btnTumbler16.AccessibleDescription = (string)(resources.GetString("btnTumbler16.AccessibleDescription"));
-            btnTumbler16.AccessibleName = (string)(resources.GetString("btnTumbler16.AccessibleName"));
+            btnTumbler16.AccessibleDescription = resources.GetString("btnTumbler16.AccessibleDescription");
+            btnTumbler16.AccessibleName = resources.GetString("btnTumbler16.AccessibleName");
             btnTumbler16.Anchor = ((AnchorStyles)(resources.GetObject("btnTumbler16.Anchor")));
             btnTumbler16.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(205)))), ((int)(((byte)(205)))), ((int)(((byte)(205)))));
             btnTumbler16.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTumbler16.BackgroundImage")));
@@ -271,7 +271,7 @@ namespace PressEditor.UI
             btnTumbler16.Selected = false;
             btnTumbler16.Size = ((System.Drawing.Size)(resources.GetObject("btnTumbler16.Size")));
             btnTumbler16.TabIndex = ((int)(resources.GetObject("btnTumbler16.TabIndex")));
-            btnTumbler16.Text = (string)(resources.GetString("btnTumbler16.Text"));
+            btnTumbler16.Text = resources.GetString("btnTumbler16.Text");
             btnTumbler16.TextCentered = ((bool)(resources.GetObject("btnTumbler16.TextCentered")));
             btnTumbler16.TextXOffset = ((int)(resources.GetObject("btnTumbler16.TextXOffset")));
             btnTumbler16.Visible = ((bool)(resources.GetObject("btnTumbler16.Visible")));
@@ -281,8 +281,8 @@ namespace PressEditor.UI
             //
             // btnTumbler5
             //
-            btnTumbler5.AccessibleDescription = (string)(resources.GetString("btnTumbler5.AccessibleDescription"));
-            btnTumbler5.AccessibleName = (string)(resources.GetString("btnTumbler5.AccessibleName"));
+            btnTumbler5.AccessibleDescription = resources.GetString("btnTumbler5.AccessibleDescription");
+            btnTumbler5.AccessibleName = resources.GetString("btnTumbler5.AccessibleName");
             btnTumbler5.Anchor = ((AnchorStyles)(resources.GetObject("btnTumbler5.Anchor")));
             btnTumbler5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(205)))), ((int)(((byte)(205)))), ((int)(((byte)(205)))));
             btnTumbler5.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTumbler5.BackgroundImage")));
@@ -298,7 +298,7 @@ namespace PressEditor.UI
             btnTumbler5.Selected = false;
             btnTumbler5.Size = ((System.Drawing.Size)(resources.GetObject("btnTumbler5.Size")));
             btnTumbler5.TabIndex = ((int)(resources.GetObject("btnTumbler5.TabIndex")));
-            btnTumbler5.Text = (string)(resources.GetString("btnTumbler5.Text"));
+            btnTumbler5.Text = resources.GetString("btnTumbler5.Text");
             btnTumbler5.TextCentered = ((bool)(resources.GetObject("btnTumbler5.TextCentered")));
             btnTumbler5.TextXOffset = ((int)(resources.GetObject("btnTumbler5.TextXOffset")));
             btnTumbler5.Visible = ((bool)(resources.GetObject("btnTumbler5.Visible")));
@@ -308,8 +308,8 @@ namespace PressEditor.UI
             //
             // btnTumbler6
             //
-            btnTumbler6.AccessibleDescription = (string)(resources.GetString("btnTumbler6.AccessibleDescription"));
-            btnTumbler6.AccessibleName = (string)(resources.GetString("btnTumbler6.AccessibleName"));
+            btnTumbler6.AccessibleDescription = resources.GetString("btnTumbler6.AccessibleDescription");
+            btnTumbler6.AccessibleName = resources.GetString("btnTumbler6.AccessibleName");
             btnTumbler6.Anchor = ((AnchorStyles)(resources.GetObject("btnTumbler6.Anchor")));
             btnTumbler6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(205)))), ((int)(((byte)(205)))), ((int)(((byte)(205)))));
             btnTumbler6.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTumbler6.BackgroundImage")));
@@ -325,7 +325,7 @@ namespace PressEditor.UI
             btnTumbler6.Selected = false;
             btnTumbler6.Size = ((System.Drawing.Size)(resources.GetObject("btnTumbler6.Size")));
             btnTumbler6.TabIndex = ((int)(resources.GetObject("btnTumbler6.TabIndex")));
-            btnTumbler6.Text = (string)(resources.GetString("btnTumbler6.Text"));
+            btnTumbler6.Text = resources.GetString("btnTumbler6.Text");
             btnTumbler6.TextCentered = ((bool)(resources.GetObject("btnTumbler6.TextCentered")));
             btnTumbler6.TextXOffset = ((int)(resources.GetObject("btnTumbler6.TextXOffset")));
             btnTumbler6.Visible = ((bool)(resources.GetObject("btnTumbler6.Visible")));
@@ -335,8 +335,8 @@ namespace PressEditor.UI
             //
             // btnTumbler7
             //
-            btnTumbler7.AccessibleDescription = (string)(resources.GetString("btnTumbler7.AccessibleDescription"));
-            btnTumbler7.AccessibleName = (string)(resources.GetString("btnTumbler7.AccessibleName"));
+            btnTumbler7.AccessibleDescription = resources.GetString("btnTumbler7.AccessibleDescription");
+            btnTumbler7.AccessibleName = resources.GetString("btnTumbler7.AccessibleName");
             btnTumbler7.Anchor = ((AnchorStyles)(resources.GetObject("btnTumbler7.Anchor")));
             btnTumbler7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(205)))), ((int)(((byte)(205)))), ((int)(((byte)(205)))));
             btnTumbler7.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTumbler7.BackgroundImage")));
@@ -352,7 +352,7 @@ namespace PressEditor.UI
             btnTumbler7.Selected = false;
             btnTumbler7.Size = ((System.Drawing.Size)(resources.GetObject("btnTumbler7.Size")));
             btnTumbler7.TabIndex = ((int)(resources.GetObject("btnTumbler7.TabIndex")));
-            btnTumbler7.Text = (string)(resources.GetString("btnTumbler7.Text"));
+            btnTumbler7.Text = resources.GetString("btnTumbler7.Text");
             btnTumbler7.TextCentered = ((bool)(resources.GetObject("btnTumbler7.TextCentered")));
             btnTumbler7.TextXOffset = ((int)(resources.GetObject("btnTumbler7.TextXOffset")));
             btnTumbler7.Visible = ((bool)(resources.GetObject("btnTumbler7.Visible")));
@@ -362,8 +362,8 @@ namespace PressEditor.UI
             //
             // btnTumbler8
             //
-            btnTumbler8.AccessibleDescription = (string)(resources.GetString("btnTumbler8.AccessibleDescription"));
-            btnTumbler8.AccessibleName = (string)(resources.GetString("btnTumbler8.AccessibleName"));
+            btnTumbler8.AccessibleDescription = resources.GetString("btnTumbler8.AccessibleDescription");
+            btnTumbler8.AccessibleName = resources.GetString("btnTumbler8.AccessibleName");
             btnTumbler8.Anchor = ((AnchorStyles)(resources.GetObject("btnTumbler8.Anchor")));
             btnTumbler8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(205)))), ((int)(((byte)(205)))), ((int)(((byte)(205)))));
             btnTumbler8.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTumbler8.BackgroundImage")));
@@ -379,7 +379,7 @@ namespace PressEditor.UI
             btnTumbler8.Selected = false;
             btnTumbler8.Size = ((System.Drawing.Size)(resources.GetObject("btnTumbler8.Size")));
             btnTumbler8.TabIndex = ((int)(resources.GetObject("btnTumbler8.TabIndex")));
-            btnTumbler8.Text = (string)(resources.GetString("btnTumbler8.Text"));
+            btnTumbler8.Text = resources.GetString("btnTumbler8.Text");
             btnTumbler8.TextCentered = ((bool)(resources.GetObject("btnTumbler8.TextCentered")));
             btnTumbler8.TextXOffset = ((int)(resources.GetObject("btnTumbler8.TextXOffset")));
             btnTumbler8.Visible = ((bool)(resources.GetObject("btnTumbler8.Visible")));
@@ -389,8 +389,8 @@ namespace PressEditor.UI
             //
             // btnTumbler3
             //
-            btnTumbler3.AccessibleDescription = (string)(resources.GetString("btnTumbler3.AccessibleDescription"));
-            btnTumbler3.AccessibleName = (string)(resources.GetString("btnTumbler3.AccessibleName"));
+            btnTumbler3.AccessibleDescription = resources.GetString("btnTumbler3.AccessibleDescription");
+            btnTumbler3.AccessibleName = resources.GetString("btnTumbler3.AccessibleName");
             btnTumbler3.Anchor = ((AnchorStyles)(resources.GetObject("btnTumbler3.Anchor")));
             btnTumbler3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(205)))), ((int)(((byte)(205)))), ((int)(((byte)(205)))));
             btnTumbler3.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTumbler3.BackgroundImage")));
@@ -406,7 +406,7 @@ namespace PressEditor.UI
             btnTumbler3.Selected = false;
             btnTumbler3.Size = ((System.Drawing.Size)(resources.GetObject("btnTumbler3.Size")));
             btnTumbler3.TabIndex = ((int)(resources.GetObject("btnTumbler3.TabIndex")));
-            btnTumbler3.Text = (string)(resources.GetString("btnTumbler3.Text"));
+            btnTumbler3.Text = resources.GetString("btnTumbler3.Text");
             btnTumbler3.TextCentered = ((bool)(resources.GetObject("btnTumbler3.TextCentered")));
             btnTumbler3.TextXOffset = ((int)(resources.GetObject("btnTumbler3.TextXOffset")));
             btnTumbler3.Visible = ((bool)(resources.GetObject("btnTumbler3.Visible")));
@@ -416,8 +416,8 @@ namespace PressEditor.UI
             //
             // btnTumbler4
             //
-            btnTumbler4.AccessibleDescription = (string)(resources.GetString("btnTumbler4.AccessibleDescription"));
-            btnTumbler4.AccessibleName = (string)(resources.GetString("btnTumbler4.AccessibleName"));
+            btnTumbler4.AccessibleDescription = resources.GetString("btnTumbler4.AccessibleDescription");
+            btnTumbler4.AccessibleName = resources.GetString("btnTumbler4.AccessibleName");
             btnTumbler4.Anchor = ((AnchorStyles)(resources.GetObject("btnTumbler4.Anchor")));
             btnTumbler4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(205)))), ((int)(((byte)(205)))), ((int)(((byte)(205)))));
             btnTumbler4.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTumbler4.BackgroundImage")));
@@ -433,7 +433,7 @@ namespace PressEditor.UI
             btnTumbler4.Selected = false;
             btnTumbler4.Size = ((System.Drawing.Size)(resources.GetObject("btnTumbler4.Size")));
             btnTumbler4.TabIndex = ((int)(resources.GetObject("btnTumbler4.TabIndex")));
-            btnTumbler4.Text = (string)(resources.GetString("btnTumbler4.Text"));
+            btnTumbler4.Text = resources.GetString("btnTumbler4.Text");
             btnTumbler4.TextCentered = ((bool)(resources.GetObject("btnTumbler4.TextCentered")));
             btnTumbler4.TextXOffset = ((int)(resources.GetObject("btnTumbler4.TextXOffset")));
             btnTumbler4.Visible = ((bool)(resources.GetObject("btnTumbler4.Visible")));
@@ -443,8 +443,8 @@ namespace PressEditor.UI
             //
             // btnTumbler2
             //
-            btnTumbler2.AccessibleDescription = (string)(resources.GetString("btnTumbler2.AccessibleDescription"));
-            btnTumbler2.AccessibleName = (string)(resources.GetString("btnTumbler2.AccessibleName"));
+            btnTumbler2.AccessibleDescription = resources.GetString("btnTumbler2.AccessibleDescription");
+            btnTumbler2.AccessibleName = resources.GetString("btnTumbler2.AccessibleName");
             btnTumbler2.Anchor = ((AnchorStyles)(resources.GetObject("btnTumbler2.Anchor")));
             btnTumbler2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(205)))), ((int)(((byte)(205)))), ((int)(((byte)(205)))));
             btnTumbler2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTumbler2.BackgroundImage")));
@@ -460,7 +460,7 @@ namespace PressEditor.UI
             btnTumbler2.Selected = false;
             btnTumbler2.Size = ((System.Drawing.Size)(resources.GetObject("btnTumbler2.Size")));
             btnTumbler2.TabIndex = ((int)(resources.GetObject("btnTumbler2.TabIndex")));
-            btnTumbler2.Text = (string)(resources.GetString("btnTumbler2.Text"));
+            btnTumbler2.Text = resources.GetString("btnTumbler2.Text");
             btnTumbler2.TextCentered = ((bool)(resources.GetObject("btnTumbler2.TextCentered")));
             btnTumbler2.TextXOffset = ((int)(resources.GetObject("btnTumbler2.TextXOffset")));
             btnTumbler2.Visible = ((bool)(resources.GetObject("btnTumbler2.Visible")));
@@ -470,8 +470,8 @@ namespace PressEditor.UI
             //
             // btnTumbler1
             //
-            btnTumbler1.AccessibleDescription = (string)(resources.GetString("btnTumbler1.AccessibleDescription"));
-            btnTumbler1.AccessibleName = (string)(resources.GetString("btnTumbler1.AccessibleName"));
+            btnTumbler1.AccessibleDescription = resources.GetString("btnTumbler1.AccessibleDescription");
+            btnTumbler1.AccessibleName = resources.GetString("btnTumbler1.AccessibleName");
             btnTumbler1.Anchor = ((AnchorStyles)(resources.GetObject("btnTumbler1.Anchor")));
             btnTumbler1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(205)))), ((int)(((byte)(205)))), ((int)(((byte)(205)))));
             btnTumbler1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTumbler1.BackgroundImage")));
@@ -487,7 +487,7 @@ namespace PressEditor.UI
             btnTumbler1.Selected = false;
             btnTumbler1.Size = ((System.Drawing.Size)(resources.GetObject("btnTumbler1.Size")));
             btnTumbler1.TabIndex = ((int)(resources.GetObject("btnTumbler1.TabIndex")));
-            btnTumbler1.Text = (string)(resources.GetString("btnTumbler1.Text"));
+            btnTumbler1.Text = resources.GetString("btnTumbler1.Text");
             btnTumbler1.TextCentered = ((bool)(resources.GetObject("btnTumbler1.TextCentered")));
             btnTumbler1.TextXOffset = ((int)(resources.GetObject("btnTumbler1.TextXOffset")));
             btnTumbler1.Visible = ((bool)(resources.GetObject("btnTumbler1.Visible")));
@@ -497,8 +497,8 @@ namespace PressEditor.UI
             //
             // PnlRadioTumblers
             //
-            AccessibleDescription = (string)(resources.GetString("$this.AccessibleDescription"));
-            AccessibleName = (string)(resources.GetString("$this.AccessibleName"));
+            AccessibleDescription = resources.GetString("$this.AccessibleDescription");
+            AccessibleName = resources.GetString("$this.AccessibleName");
             AutoScroll = ((bool)(resources.GetObject("$this.AutoScroll")));
             AutoScrollMargin = ((System.Drawing.Size)(resources.GetObject("$this.AutoScrollMargin")));
             AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("$this.AutoScrollMinSize")));

@@ -78,12 +78,12 @@ namespace PressLibrary.UI
             PressInformationModel infoModel = new PressInformationModel();
             // The presenter is not kept in a variable; its constructor wires its handlers to the
             // form, so creating it is enough.
-            PressInformationPresenter infoPresenter = new PressInformationPresenter(infoModel, wndCreate); // setup event handlers
+            new PressInformationPresenter(infoModel, wndCreate); // setup event handlers
             PressInfoUserControlModel model = new PressInfoUserControlModel(infoModel, press, m_inkWellsCalculator, _ats2INIFile);
             // As with the information presenter, constructing this presenter hooks it to the
             // control. Its shower is bound to the create form so its popups are owned by that
             // form.
-            PressInfoUserControlPresenter nameController = new PressInfoUserControlPresenter(model, wndCreate.PressInformationControl, new Shower(wndCreate));
+            new PressInfoUserControlPresenter(model, wndCreate.PressInformationControl, new Shower(wndCreate));
 
             NameUserControl nameControl = wndCreate.PressInformationControl.NameUserControl;
 
@@ -130,7 +130,7 @@ namespace PressLibrary.UI
             // The key-widths model receives the inverse of the application check, so its behaviour
             // flips with the configured application.
             KeyWidthsModel keyWidthsModel = new KeyWidthsModel(!m_configurationSettings.IsBelreroApplication());
-            ((IKeyWidthsModel)keyWidthsModel).Initialize((decimal)model.Press.ZoneWidth, (decimal)model.Press.AlleyZoneWidth);
+            keyWidthsModel.Initialize((decimal)model.Press.ZoneWidth, (decimal)model.Press.AlleyZoneWidth);
             new KeyWidthsPresenter(keyWidthsModel, pressEditorForm.m_pressEditorUserControl);
             
             ((PressLibraryShower)m_shower).PopupPressEditor(pressEditorForm, model, m_inkWellsCalculator, m_iMaxZones, m_iMinZones, m_iMaxZoneWidth, m_iMinZoneWidth, m_unit, ApplicationOptions.MaximumNumberOfSupportedInkwells(press.GetPressType()));
@@ -438,7 +438,7 @@ namespace PressLibrary.UI
                 Assert.AreEqual("", m_showerMock.m_pressEditorModel.Press.GetPressComments());
                 Assert.AreEqual(8, m_showerMock.m_pressEditorModel.Press.GetInkUnits());
                 Assert.AreEqual(30, m_showerMock.m_pressEditorModel.Press.ZoneCount);
-                Assert.AreEqual((object)30, (object)m_showerMock.m_pressEditorModel.Press.ZoneWidth);
+                Assert.AreEqual(30, m_showerMock.m_pressEditorModel.Press.ZoneWidth);
                 Assert.IsTrue(m_showerMock.m_pressEditorModel.Press.UseTopZoneAscending());
                 // Same reference: the press that was edited is the very one that was written.
                 Assert.AreSame(m_showerMock.m_pressEditorModel.Press, m_modelMock.m_writtenPress);
@@ -471,7 +471,7 @@ namespace PressLibrary.UI
                 Assert.AreEqual("my comments", m_showerMock.m_pressEditorModel.Press.GetPressComments());
                 Assert.AreEqual(9, m_showerMock.m_pressEditorModel.Press.GetInkUnits());
                 Assert.AreEqual(31, m_showerMock.m_pressEditorModel.Press.ZoneCount);
-                Assert.AreEqual((object)31, (object)m_showerMock.m_pressEditorModel.Press.ZoneWidth);
+                Assert.AreEqual(31, m_showerMock.m_pressEditorModel.Press.ZoneWidth);
                 Assert.IsFalse(m_showerMock.m_pressEditorModel.Press.UseTopZoneAscending());
                 Assert.IsFalse(m_modelMock.m_bWritePressCalled);
 
