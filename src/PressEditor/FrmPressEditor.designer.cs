@@ -247,7 +247,7 @@ namespace PressEditor {
             this.StartPosition = ((System.Windows.Forms.FormStartPosition)(resources.GetObject("$this.StartPosition")));
             this.Text = resources.GetString("$this.Text");
             this.TitleText = "PRESS EDITOR";
-            this.Closed += new System.EventHandler(this.CancelButtonClicked);
+            this.Closed += new System.EventHandler(this.FrmPressEditorClosed);
             this.Controls.SetChildIndex(this.m_pressEditorUserControl, 0);
             this.Controls.SetChildIndex(this.m_pnlPressInkWells, 0);
             this.Controls.SetChildIndex(this.m_lblChooseUnit, 0);
@@ -260,7 +260,7 @@ namespace PressEditor {
 
         #region EventHandlers
         
-        private void CancelButtonClicked(object sender, System.EventArgs e) { this.Dispose(); }
+        private void FrmPressEditorClosed(object sender, System.EventArgs e) { this.Dispose(); }
 
         private void SaveButtonClicked(object sender, System.EventArgs e) {
             if (eSaveButtonClickedEventHandler != null) { eSaveButtonClickedEventHandler(); }

@@ -97,10 +97,10 @@ namespace PressEditor
         /// <summary>
         /// sets number of inks
         /// </summary>
-        /// <param name="iNumberOfZones">iNumberOfZones number of inks</param>
-        public virtual void SetNumberOfInks(decimal iNumberOfZones)
+        /// <param name="numberOfInks">number of inks</param>
+        public virtual void SetNumberOfInks(decimal numberOfInks)
         {
-            m_btnTotalNumberOfInks.Text = Convert.ToString(iNumberOfZones);
+            m_btnTotalNumberOfInks.Text = Convert.ToString(numberOfInks);
 		}
 
 		/// <summary>
@@ -115,14 +115,14 @@ namespace PressEditor
         /// <summary>
         /// Sets the maximum zone width
         /// </summary>
-        /// <param name="iMaxZone">iMaxZone max zone value</param>
-        public void SetMaxZoneWidth(int iMaxZone, IUnit unit)
+        /// <param name="iMaxZoneWidth">max zone width</param>
+        public void SetMaxZoneWidth(int iMaxZoneWidth, IUnit unit)
 		{
 			unit = UnitSystem.GetSystemUnit();
 			
 			// The limit arrives in millimetres and is converted to the system unit, e.g. 50 mm
 			// becomes about 1.97 in inches. Zone and alley widths share this one limit.
-			float value = (float)new Length(iMaxZone, Millimeter.self).getValueAs(unit);
+			float value = (float)new Length(iMaxZoneWidth, Millimeter.self).getValueAs(unit);
 			
 			m_btnZoneWidth.SetMaxValue(value);
 			m_btnAlleyZoneWidth.SetMaxValue(value);

@@ -5,13 +5,13 @@ namespace PressEditor
         /// <summary>
         /// Rounds down to an even count, never below 2: 0 and 1 give 2, 7 gives 6, 8 stays 8.
         /// </summary>
-        public static int GetLowestEvenNumberForSuperPerfectingPress(int i)
+        public static int GetLowestEvenNumberForSuperPerfectingPress(int iNumberOfInks)
         {
-            if (i == 0 || i == 1)
+            if (iNumberOfInks == 0 || iNumberOfInks == 1)
             {
                 return 2;
             }
-            return i / 2 * 2;
+            return iNumberOfInks / 2 * 2;
         }
     }
 }

@@ -19,7 +19,7 @@ namespace PressEditor
 
             m_shower = shower;
 
-            m_view.eInkValueChangedEventHandler += InkValueChangedEventHandler;
+            m_view.eInkValueChangedEventHandler += InkValueChanged;
             m_view.ePressTypeSelected += PressTypeChanged;
 
             m_model.UpdateDataEvent += UpdateDataFromUser;
@@ -49,7 +49,7 @@ namespace PressEditor
             m_model.PressType = pressType;
         }
 
-        private void InkValueChangedEventHandler()
+        private void InkValueChanged()
         {
             // Only a super-perfecting press needs an even count; other types keep any value within
             // the limits.

@@ -12,7 +12,7 @@ namespace PressEditor
         private IPressInformationView view;
         private IPressInformationModel model;
 
-        private IEventRaiser nextButtonClickedEventHandlerRaiser;
+        private IEventRaiser advanceToNextPageEventRaiser;
         private IEventRaiser eNextButtonClickedEventHandlerRaiser;
 
         [SetUp]
@@ -28,7 +28,7 @@ namespace PressEditor
             eNextButtonClickedEventHandlerRaiser = LastCall.IgnoreArguments().GetEventRaiser();
 
             model.AdvanceToNextPageEvent += null;
-            nextButtonClickedEventHandlerRaiser = LastCall.IgnoreArguments().GetEventRaiser();
+            advanceToNextPageEventRaiser = LastCall.IgnoreArguments().GetEventRaiser();
         }
 
         [TearDown]
@@ -64,7 +64,7 @@ namespace PressEditor
 
 
             PrepareToPlay();
-            nextButtonClickedEventHandlerRaiser.Raise();
+            advanceToNextPageEventRaiser.Raise();
         }
 
         [Test]

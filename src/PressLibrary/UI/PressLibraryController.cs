@@ -1206,7 +1206,7 @@ namespace PressLibrary.UI
 
             public class PressLibraryShowerMock : PressLibraryShower
             {
-                public bool m_bPopupDialobAndBlockCalled;
+                public bool m_bPopupDialogAndBlockCalled;
                 public Form m_poppedUpForm;
                 public string m_changeName;
                 public bool m_bPopupPressEditor;
@@ -1242,7 +1242,7 @@ namespace PressLibrary.UI
                     {
                         (form as FrmChangeName).NameUserControl.ItemName = m_changeName;
                     }
-                    m_bPopupDialobAndBlockCalled = true;
+                    m_bPopupDialogAndBlockCalled = true;
                     m_poppedUpForm = form;
                     return DialogResult.OK;
                 }

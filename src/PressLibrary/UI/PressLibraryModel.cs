@@ -115,13 +115,13 @@ namespace PressLibrary.UI
 		/// </summary>
 		public virtual Press[] GetPresses( string fName )
 		{
-            XMLPressDataSource PressLib = m_factory.CreateXMLPressDataSource(fName);
-			ArrayList list = PressLib.ListPressNames();
+            XMLPressDataSource pressFile = m_factory.CreateXMLPressDataSource(fName);
+			ArrayList list = pressFile.ListPressNames();
 			Press[] pressArray = new Press[list.Count];
 
 			for (int i = 0; i < list.Count; i++)
 			{
-				pressArray[i] = PressLib.LoadPress( (string)list[i] );
+				pressArray[i] = pressFile.LoadPress( (string)list[i] );
 			}
 			return pressArray;
 		}
