@@ -85,8 +85,8 @@ namespace PressEditor
 				OnThirtyToOneButtonClicked();
 				return;
 			}
-			// Only the two radio buttons reach here; the labels raise their events directly
-			// without going through the panel selection.
+			// Only the two radio buttons are wired to the panel selection; the labels raise their
+			// events directly, so this is not reached.
 			throw(new ApplicationException("An invalid Button was selected") );
 		}
 		private void OnThirtyToOneButtonClicked()

@@ -3,8 +3,8 @@ using PressEditor.UI;
 namespace PressEditor
 {
     /// <summary>
-    /// View side of the press information control; the model pushes limits and the perfecting start
-    /// here.
+    /// View side of the press information control; the presenter pushes limits and the perfecting
+    /// start here.
     /// </summary>
     public interface IPressInfoUserControlView
     {

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace PressEditor
 {
     /// <summary>
-    /// Model for the create-press dialog page flow; only reads the visibility and result it sets on
-    /// the view.
+    /// Model for the create-press dialog page flow; it holds the visibility and result that the
+    /// presenter sets on the view.
     /// </summary>
     public interface IPressInformationModel
     {

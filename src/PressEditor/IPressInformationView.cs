@@ -4,7 +4,8 @@ using System.Windows.Forms;
 namespace PressEditor
 {
     /// <summary>
-    /// View counterpart whose visibility and dialog result are write-only, set by the model.
+    /// View counterpart whose visibility and dialog result are write-only, set by the presenter
+    /// from the model.
     /// </summary>
     public interface IPressInformationView
     {

@@ -22,7 +22,7 @@ namespace PressInterface
 
         /// <summary>
         /// Reads a press from the [Press] section of a .ini press file, with what the create
-        /// sequence takes from it; a missing key takes the default press's value.
+        /// sequence takes from it; a missing key takes a default value.
         /// </summary>
         public static Press Create(INIFile iniFile)
         {

@@ -48,8 +48,7 @@ namespace PressEditor.UI
         }
 
         /// <summary>
-        /// Takes the number and both marker flags from the stored record; the record must not be
-        /// null.
+        /// Takes the number and both marker flags from the stored record.
         /// </summary>
         public void InitInkWell( TPressInkWellInfo tInkWellInfo )
         {

@@ -88,7 +88,7 @@ namespace PressEditor.UI
             }
             int iInkWellCount = arrPressInkWellInfo.Count;
             // This centres the used wells among the 17 panels. For example, 5 wells give (17 - 5)
-            // / 2 = 6, so panels at indices 6 to 10 are shown; an even leftover puts the extra
+            // / 2 = 6, so panels at indices 6 to 10 are shown; an odd leftover puts the extra
             // empty slot on the right.
             m_iFirstInkWellPnlToBeDisplayedIndex = (m_arrInkWells.Count - iInkWellCount) / 2;
 

@@ -49,8 +49,8 @@ namespace PressLibrary.KeyWidths
         public void SetInformation(decimal zones, decimal zoneWidth, decimal alleyZoneWidth)
         {
             // Alley zones are never narrower than normal zones. They also follow the zone width
-            // when the two were equal and the zone width changes; only then does AlleyZoneUpdate
-            // fire.
+            // when the two were equal and the zone width changes. In both cases AlleyZoneUpdate
+            // fires.
             if (alleyZoneWidth < zoneWidth || (m_alleyZoneWidth == m_zoneWidth && zoneWidth != m_zoneWidth))
             {
                 m_alleyZoneWidth = zoneWidth;

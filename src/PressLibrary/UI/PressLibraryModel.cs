@@ -128,8 +128,7 @@ namespace PressLibrary.UI
 
 		public  virtual Press GetDefaultPress()
 		{
-			// Name and second text argument are empty, so callers must fill them in before
-			// storing.
+			// Name and comments are empty, so callers must fill in the name before storing.
 			return PressFactory.Create("","",EPressType.eNONPERFECTING, 8, 35, 35, 30, true, false, 1 );
 		}
 	}
