@@ -1,4 +1,3 @@
-using GenericGUI = XRite.UI.Scalable.Control;
 using XRite.Utility;
 using LibraryUI;
 
